@@ -1,0 +1,8 @@
+namespace BRARELIO.ApprovalService.Common.Models
+{
+    public enum SortDirection
+    {
+        Asc,
+        Desc
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Specialized;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Web;
+
+namespace AppUpdatePlugin
+{
+    /// <summary>
+    /// Class instance for RestService
+    /// </summary>
+    internal class RestService : IRestService
+    {
+        HttpClient _client;
+        CancellationTokenSource cancellationTokenSource;
+
+        #region Singleton
+        private static readonly Lazy<RestService> lazyRest = new Lazy<RestService>(() => new RestService(), LazyThreadSafetyMode.PublicationOnly);
+        public static RestService Instance { get { return lazyRest.Value; } }
+
+        /// <summary>
+        /// Default constructor
+        /// </summary>
+        RestService()
+        {
+            _client = new HttpClient();
+        }
+        #endregion
+
+        #region IRestService implementation
+
+        /// <summary>
+        /// Gets the app update info from server
+        /// </summary>   
+        /// <param name="appName">Application name</param>    
+        /// <returns>Checks whether update is available</returns>
+        public async Task<bool> IsAppUpdateMandatory(string appName, string appVersion)
+        {
+            try
+            {
+                CancelCurrentOperation();
+                UriBuilder uriBuilder = new UriBuilder(AppUpdateConstants.BaseUrl + AppUpdateConstants.GetAppUpdateInfo);
+
+                //Query parameters
+                NameValueCollection queryString = HttpUtility.ParseQueryString(uriBuilder.Query);
+                queryString.Add(AppUpdateConstants.AppName, appName);
+                queryString.Add(AppUpdateConstants.Version, appVersion);
+                uriBuilder.Query = queryString.ToString();
+
+                HttpRequestMessage httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, uriBuilder.ToString());
+                cancellationTokenSource = new CancellationTokenSource();
+                cancellationTokenSource.Token.ThrowIfCancellationRequested();
+                var result = await _client.SendAsync(httpRequestMessage,cancellationTokenSource.Token);
+                cancellationTokenSource.Dispose();
+                cancellationTokenSource = null;
+                return result.StatusCode == HttpStatusCode.OK;
+
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+
+        void CancelCurrentOperation()
+        {
+            if (cancellationTokenSource != null)
+            {
+                if (cancellationTokenSource.Token.CanBeCanceled)
+                {
+                    cancellationTokenSource.Cancel();
+                    cancellationTokenSource.Dispose();
+                    cancellationTokenSource = null;
+                }
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlreRel.Mobile.Droid
+{
+	public enum AppState
+	{
+		Foreground,
+		Background,
+		Killed
+	}
+}

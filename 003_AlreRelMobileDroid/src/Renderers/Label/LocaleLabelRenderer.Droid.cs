@@ -1,0 +1,35 @@
+using AlreRel.Mobile.Droid.Renderers.Label;
+using Android.Content;
+using Android.Views;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using System.ComponentModel;
+
+namespace AlreRel.Mobile.Droid.Renderers.Label
+{
+    public class LocaleLabelRenderer : LabelRenderer
+    {
+        public LocaleLabelRenderer(Context context)
+            : base(context)
+        {
+        }
+
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+            if (Control != null)
+            {
+                if (Element.HorizontalTextAlignment == TextAlignment.Start
+                    || Element.HorizontalTextAlignment == TextAlignment.End)
+                {
+                    if (Xamarin.Forms.Device.FlowDirection == FlowDirection.RightToLeft)
+                        Control.Gravity = GravityFlags.Right | GravityFlags.CenterVertical;
+                    else
+                    {
+                        Control.Gravity = GravityFlags.Left | GravityFlags.CenterVertical;
+                    }
+                }
+            }
+        }
+    }
+}

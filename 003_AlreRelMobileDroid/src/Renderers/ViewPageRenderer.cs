@@ -1,0 +1,22 @@
+using Android.Content;
+using Xamarin.Forms.Platform.Android;
+
+namespace AlreRel.Mobile.Droid.Renderers
+{
+    public class ViewPageRenderer : PageRenderer
+    {
+        public ViewPageRenderer(Context context)
+		   : base(context)
+        {
+        }
+
+        protected override void OnDetachedFromWindow()
+        {
+            if (Element is null)
+            {
+                return;
+            }
+            base.OnDetachedFromWindow();
+        }
+    }
+}

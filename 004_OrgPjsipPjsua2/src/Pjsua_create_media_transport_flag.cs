@@ -1,0 +1,56 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Pjsip.Pjsua2 {
+	[global::Android.Runtime.RegisterAttribute ("org/pjsip/pjsua2/pjsua_create_media_transport_flag", DoNotGenerateAcw=true)]
+	public sealed partial class Pjsua_create_media_transport_flag : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("org/pjsip/pjsua2/pjsua_create_media_transport_flag", typeof (Pjsua_create_media_transport_flag));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal Pjsua_create_media_transport_flag (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.RegisterAttribute ("PJSUA_MED_TP_CLOSE_MEMBER")]
+		public static global::Org.Pjsip.Pjsua2.Pjsua_create_media_transport_flag PjsuaMedTpCloseMember {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Org.Pjsip.Pjsua2.Pjsua_create_media_transport_flag> (_members.StaticFields.GetObjectValue ("PJSUA_MED_TP_CLOSE_MEMBER.Lorg/pjsip/pjsua2/pjsua_create_media_transport_flag;").Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("swigToEnum", "(I)Lorg/pjsip/pjsua2/pjsua_create_media_transport_flag;", "")]
+		public static unsafe global::Org.Pjsip.Pjsua2.Pjsua_create_media_transport_flag SwigToEnum (int swigValue)
+		{
+			const string __id = "swigToEnum.(I)Lorg/pjsip/pjsua2/pjsua_create_media_transport_flag;";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (swigValue);
+			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+			return global::Java.Lang.Object.GetObject<Org.Pjsip.Pjsua2.Pjsua_create_media_transport_flag> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("swigValue", "()I", "")]
+		public unsafe int SwigValue ()
+		{
+			const string __id = "swigValue.()I";
+			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
+			return __rm;
+		}
+
+	}
+}

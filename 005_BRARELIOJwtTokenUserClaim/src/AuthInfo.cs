@@ -1,0 +1,7 @@
+namespace BRARELIO.JwtTokenUserClaim
+{
+    public class AuthInfo
+    {
+        public string Token { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace BRARELIO.PermissionService.Models
+{
+    public class BasicRoleResource
+    {
+        public int Id { get; set; }
+        public string Name { get; set; }
+    }
+}

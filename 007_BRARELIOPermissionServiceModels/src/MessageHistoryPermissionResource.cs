@@ -1,0 +1,7 @@
+namespace BRARELIO.PermissionService.Models
+{
+    public class MessageHistoryPermissionResource
+    {
+        public MessageHistoryPermissionType MessageHistory { get; set; }
+    }
+}

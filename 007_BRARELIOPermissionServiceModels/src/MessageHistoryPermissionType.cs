@@ -1,0 +1,13 @@
+namespace BRARELIO.PermissionService.Models
+{
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+
+    [JsonConverter(typeof(StringEnumConverter))]
+    public enum MessageHistoryPermissionType
+    {
+        OnlyShowUsersMessages,
+        ShowAllSentToUsersAssignGroups,
+        ShowAll
+    }
+}
