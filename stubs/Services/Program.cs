@@ -28,6 +28,7 @@ namespace Services
             // services
             app.MapApprovalService(dataFolder);
             app.MapPermissionService(dataFolder);
+            app.MapMobileApi(dataFolder);
 
             return app;
         }

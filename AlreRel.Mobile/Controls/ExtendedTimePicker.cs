@@ -1,0 +1,25 @@
+using Xamarin.Forms;
+
+namespace AlreRel.Mobile.Controls
+{
+    public class ExtendedTimePicker : TimePicker
+    {
+        public static readonly BindableProperty HasBorderProperty =
+            BindableProperty.Create(nameof(HasBorder), typeof(bool), typeof(ExtendedTimePicker), true);
+
+        /// <summary>
+        /// The font size as the platform's text size takes it.
+        /// </summary>
+        public new float FontSize
+        {
+            get => (float)base.FontSize;
+            set => base.FontSize = value;
+        }
+
+        public bool HasBorder
+        {
+            get => (bool)GetValue(HasBorderProperty);
+            set => SetValue(HasBorderProperty, value);
+        }
+    }
+}

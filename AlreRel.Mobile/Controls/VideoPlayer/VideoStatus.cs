@@ -1,0 +1,9 @@
+namespace AlreRel.Mobile.Controls.VideoPlayer
+{
+    public enum VideoStatus
+    {
+        NotReady,
+        Playing,
+        Paused
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlreRel.Mobile.Enums.Alert
+{
+    /// <summary>
+    /// The change a patch makes to a received message.
+    /// </summary>
+    public enum PatchOperation
+    {
+        Read
+    }
+}

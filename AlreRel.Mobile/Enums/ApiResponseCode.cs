@@ -1,0 +1,16 @@
+namespace AlreRel.Mobile.Enums
+{
+    /// <summary>
+    /// The status code of a ResponseBase; Failure is an API call that got no answer.
+    /// </summary>
+    public enum ApiResponseCode
+    {
+        Failure = 0,
+        Success = 200,
+        BadRequest = 400,
+        Unauthorized = 401,
+        Forbidden = 403,
+        NotFound = 404,
+        InternalServerError = 500
+    }
+}

@@ -1,0 +1,8 @@
+namespace AlreRel.Mobile.Enums
+{
+    public enum AppPermissionState
+    {
+        Denied,
+        Granted
+    }
+}

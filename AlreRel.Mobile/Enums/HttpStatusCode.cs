@@ -1,0 +1,16 @@
+namespace AlreRel.Mobile.Enums
+{
+    /// <summary>
+    /// The HTTP status of an API call, for the responses that carry it as their status code.
+    /// </summary>
+    public enum HttpStatusCode
+    {
+        Failure = 0,
+        Success = 200,
+        BadRequest = 400,
+        Unauthorized = 401,
+        Forbidden = 403,
+        NotFound = 404,
+        InternalServerError = 500
+    }
+}

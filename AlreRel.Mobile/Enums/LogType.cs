@@ -1,0 +1,9 @@
+namespace AlreRel.Mobile.Enums
+{
+    public enum LogType
+    {
+        Info,
+        Warning,
+        Error
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlreRel.Mobile.Enums
+{
+    public enum SipCallStatusType
+    {
+        Ringing
+    }
+}

@@ -1,0 +1,18 @@
+namespace AlreRel.Mobile.Models.SendAlert
+{
+    /// <summary>
+    /// A received message as the API details it.
+    /// </summary>
+    public class MessageAlertDetail
+    {
+        public int Id { get; set; }
+
+        public string Title { get; set; }
+
+        public string Body { get; set; }
+
+        public bool IsConference { get; set; }
+
+        public bool IsRead { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlreRel.Mobile.Models.SignIn
+{
+    public enum BiometryType
+    {
+        None,
+        Fingerprint,
+        Face
+    }
+}

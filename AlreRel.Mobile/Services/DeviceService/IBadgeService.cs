@@ -1,0 +1,7 @@
+namespace AlreRel.Mobile.Services.DeviceService
+{
+    public interface IBadgeService
+    {
+        void UpdateBadgeCount(int count);
+    }
+}

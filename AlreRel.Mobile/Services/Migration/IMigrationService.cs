@@ -1,0 +1,7 @@
+namespace AlreRel.Mobile.Services.Migration
+{
+    public interface IMigrationService
+    {
+        void MigrateUserSettings();
+    }
+}

@@ -1,0 +1,12 @@
+namespace AlreRel.Mobile.Services.Network
+{
+    public enum ConnectionType
+    {
+        Bluetooth,
+        Ethernet,
+        WiFi,
+        WiMax,
+        Cellular,
+        Other
+    }
+}

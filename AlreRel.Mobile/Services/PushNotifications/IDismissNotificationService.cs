@@ -1,0 +1,7 @@
+namespace AlreRel.Mobile.Services.PushNotifications
+{
+    public interface IDismissNotificationService
+    {
+        void HideNotification(string notificatoinId);
+    }
+}
