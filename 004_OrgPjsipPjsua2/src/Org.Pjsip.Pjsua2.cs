@@ -7,7 +7,7 @@ using Java.Nio;
 
   // Metadata.xml XPath class reference: path="/api/package[@name='org.pjsip.pjsua2']/class[@name='pjsua2JNI']"
   [global::Android.Runtime.Register ("org/pjsip/pjsua2/pjsua2JNI", DoNotGenerateAcw=true)]
-  public partial class Pjsua2JNI : global::Java.Lang.Object {
+  public unsafe partial class Pjsua2JNI : global::Java.Lang.Object {
     // Metadata.xml XPath method reference: path="/api/package[@name='org.pjsip.pjsua2']/class[@name='pjsua2JNI']/method[@name='PJSIP_SC_MOVED_TEMPORARILY_get' and count(parameter)=0]"
     [Register ("PJSIP_SC_MOVED_TEMPORARILY_get", "()I", "")]
     public static int PJSIP_SC_MOVED_TEMPORARILY_get ()

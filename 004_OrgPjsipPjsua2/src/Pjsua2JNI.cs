@@ -5,7 +5,6 @@ using Java.Interop;
 namespace Org.Pjsip.Pjsua2
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.pjsip.pjsua2']/class[@name='pjsua2JNI']"
-	[global::Android.Runtime.RegisterAttribute ("org/pjsip/pjsua2/pjsua2JNI", DoNotGenerateAcw=true)]
 	public partial class Pjsua2JNI : global::Java.Lang.Object
 	{
 

@@ -1,0 +1,39 @@
+/*
+ * Wraps the Java class org.pjsip.pjsua2.pjmedia_tp_proto. Only the peer is bound here: the runtime wraps a Java
+ * pjmedia_tp_proto it hands over (a return value, a field or a callback argument) with the handle constructor,
+ * and every lookup goes through the single static _members table.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Pjsip.Pjsua2
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.pjsip.pjsua2']/class[@name='pjmedia_tp_proto']"
+	[global::Android.Runtime.Register ("org/pjsip/pjsua2/pjmedia_tp_proto", DoNotGenerateAcw=true)]
+	public sealed class Pjmedia_tp_proto : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("org/pjsip/pjsua2/pjmedia_tp_proto", typeof (Pjmedia_tp_proto));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal Pjmedia_tp_proto (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,39 @@
+/*
+ * Wraps the Java class org.pjsip.pjsua2.pjsip_tsx_state_e. Only the peer is bound here: the runtime wraps a Java
+ * pjsip_tsx_state_e it hands over (a return value, a field or a callback argument) with the handle constructor,
+ * and every lookup goes through the single static _members table.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Pjsip.Pjsua2
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.pjsip.pjsua2']/class[@name='pjsip_tsx_state_e']"
+	[global::Android.Runtime.Register ("org/pjsip/pjsua2/pjsip_tsx_state_e", DoNotGenerateAcw=true)]
+	public sealed class Pjsip_tsx_state_e : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("org/pjsip/pjsua2/pjsip_tsx_state_e", typeof (Pjsip_tsx_state_e));
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal Pjsip_tsx_state_e (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

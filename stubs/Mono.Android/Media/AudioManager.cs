@@ -1,0 +1,83 @@
+// Stand-in for Mono.Android's Android.Media.AudioManager and audio attributes: the device's volume and speakerphone.
+using StandIn;
+
+namespace Android.Media
+{
+    public class AudioManager : Java.Lang.Object
+    {
+        internal AudioManager()
+        {
+        }
+
+        public bool SpeakerphoneOn
+        {
+            get => Device.SpeakerphoneOn;
+            set
+            {
+                if (Device.SpeakerphoneOn != value)
+                {
+                    Device.SpeakerphoneOn = value;
+                    Device.Print($"speakerphone {(value ? "on" : "off")}");
+                }
+            }
+        }
+
+        public int GetStreamVolume(Stream streamType)
+        {
+            return Device.Volume;
+        }
+    }
+
+    public enum Stream
+    {
+        System = 1
+    }
+
+    public sealed class AudioAttributes : Java.Lang.Object
+    {
+        AudioAttributes(AudioUsageKind usage, AudioContentType contentType)
+        {
+            Usage = usage;
+            ContentType = contentType;
+        }
+
+        internal AudioUsageKind Usage { get; }
+
+        internal AudioContentType ContentType { get; }
+
+        public class Builder : Java.Lang.Object
+        {
+            AudioUsageKind usage;
+            AudioContentType contentType;
+
+            public Builder SetUsage(AudioUsageKind usage)
+            {
+                this.usage = usage;
+                return this;
+            }
+
+            public Builder SetContentType(AudioContentType contentType)
+            {
+                this.contentType = contentType;
+                return this;
+            }
+
+            public AudioAttributes Build()
+            {
+                return new AudioAttributes(usage, contentType);
+            }
+        }
+    }
+
+    public enum AudioUsageKind
+    {
+        Unknown = 0,
+        AssistanceSonification = 13
+    }
+
+    public enum AudioContentType
+    {
+        Unknown = 0,
+        Speech = 1
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for Mono.Android's Android.Runtime.XAPeerMembers: a binding class's member table.
+using System;
+using Java.Interop;
+
+namespace Android.Runtime
+{
+	public class XAPeerMembers : JniPeerMembers
+	{
+		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType)
+			: base (jniPeerTypeName, managedPeerType)
+		{
+		}
+	}
+}

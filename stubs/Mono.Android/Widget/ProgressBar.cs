@@ -1,0 +1,177 @@
+// Stand-in for Android.Widget.ProgressBar, AbsSeekBar and SeekBar (Mono.Android): they keep progress, maximum, the
+// drawables and tints; the host drags a seek bar to a value (SetProgress from the user), which raises ProgressChanged.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Content.Res;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Views;
+
+namespace Android.Widget
+{
+    [Android.Runtime.Register("android/widget/ProgressBar", DoNotGenerateAcw = true)]
+    public class ProgressBar : View
+    {
+        int progress;
+
+        public ProgressBar(Context context) : base(context)
+        {
+        }
+
+        public int Max { get; set; } = 100;
+
+        public int Min { get; set; }
+
+        public virtual int Progress
+        {
+            get => progress;
+            set => SetProgressInternal(value, false);
+        }
+
+        internal virtual void SetProgressInternal(int value, bool fromUser)
+        {
+            progress = Math.Min(Math.Max(value, Min), Max);
+        }
+
+        public Drawable ProgressDrawable { get; set; } = new StandIn.SystemDrawable("progress_horizontal");
+
+        public ColorStateList ProgressTintList { get; set; }
+
+        public PorterDuff.Mode ProgressTintMode { get; set; } = PorterDuff.Mode.SrcIn;
+
+        public ColorStateList ProgressBackgroundTintList { get; set; }
+
+        public PorterDuff.Mode ProgressBackgroundTintMode { get; set; } = PorterDuff.Mode.SrcIn;
+
+        internal override void DescribeState(List<string> state)
+        {
+            state.Add("progress=" + progress + "/" + Max);
+            if (ProgressDrawable != null)
+            {
+                state.Add("progressDrawable=" + ProgressDrawable.Describe());
+            }
+            if (ProgressTintList != null)
+            {
+                state.Add("progressTint=" + new Color(ProgressTintList.DefaultColor) + " " + ProgressTintMode);
+            }
+            if (ProgressBackgroundTintList != null)
+            {
+                state.Add("progressBackgroundTint=" + new Color(ProgressBackgroundTintList.DefaultColor) + " " + ProgressBackgroundTintMode);
+            }
+            base.DescribeState(state);
+        }
+    }
+
+    [Android.Runtime.Register("android/widget/AbsSeekBar", DoNotGenerateAcw = true)]
+    public abstract class AbsSeekBar : ProgressBar
+    {
+        protected AbsSeekBar(Context context) : base(context)
+        {
+            Focusable = true;
+        }
+
+        public Drawable Thumb { get; private set; } = new StandIn.SystemDrawable("seek_thumb");
+
+        public void SetThumb(Drawable thumb)
+        {
+            Thumb = thumb;
+        }
+
+        internal override void DescribeState(List<string> state)
+        {
+            if (Thumb != null)
+            {
+                state.Add("thumb=" + Thumb.Describe());
+            }
+            base.DescribeState(state);
+        }
+    }
+
+    [Android.Runtime.Register("android/widget/SeekBar", DoNotGenerateAcw = true)]
+    public class SeekBar : AbsSeekBar
+    {
+        IOnSeekBarChangeListener listener;
+
+        public SeekBar(Context context) : base(context)
+        {
+        }
+
+        public void SetOnSeekBarChangeListener(IOnSeekBarChangeListener l)
+        {
+            listener = l;
+        }
+
+        public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+
+        public event EventHandler<StartTrackingTouchEventArgs> StartTrackingTouch;
+
+        public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
+
+        internal override void SetProgressInternal(int value, bool fromUser)
+        {
+            var old = Progress;
+            base.SetProgressInternal(value, fromUser);
+            if (old != Progress)
+            {
+                listener?.OnProgressChanged(this, Progress, fromUser);
+                ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, Progress, fromUser));
+            }
+        }
+
+        // A user's drag of the thumb to value: start tracking, progress change, stop tracking.
+        internal void DragTo(int value)
+        {
+            listener?.OnStartTrackingTouch(this);
+            StartTrackingTouch?.Invoke(this, new StartTrackingTouchEventArgs(this));
+            SetProgressInternal(value, true);
+            listener?.OnStopTrackingTouch(this);
+            StopTrackingTouch?.Invoke(this, new StopTrackingTouchEventArgs(this));
+        }
+
+        public interface IOnSeekBarChangeListener
+        {
+            void OnProgressChanged(SeekBar seekBar, int progress, bool fromUser);
+
+            void OnStartTrackingTouch(SeekBar seekBar);
+
+            void OnStopTrackingTouch(SeekBar seekBar);
+        }
+
+        public class ProgressChangedEventArgs : EventArgs
+        {
+            public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
+            {
+                SeekBar = seekBar;
+                Progress = progress;
+                FromUser = fromUser;
+            }
+
+            public SeekBar SeekBar { get; }
+
+            public int Progress { get; }
+
+            public bool FromUser { get; }
+        }
+
+        public class StartTrackingTouchEventArgs : EventArgs
+        {
+            public StartTrackingTouchEventArgs(SeekBar seekBar)
+            {
+                SeekBar = seekBar;
+            }
+
+            public SeekBar SeekBar { get; }
+        }
+
+        public class StopTrackingTouchEventArgs : EventArgs
+        {
+            public StopTrackingTouchEventArgs(SeekBar seekBar)
+            {
+                SeekBar = seekBar;
+            }
+
+            public SeekBar SeekBar { get; }
+        }
+    }
+}
