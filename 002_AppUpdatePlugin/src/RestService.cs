@@ -41,7 +41,7 @@ namespace AppUpdatePlugin
             try
             {
                 CancelCurrentOperation();
-                UriBuilder uriBuilder = new UriBuilder(AppUpdateConstants.BaseUrl + AppUpdateConstants.GetAppUpdateInfo);
+                UriBuilder uriBuilder = new UriBuilder((Environment.GetEnvironmentVariable("APPUPDATE_BASEURL") ?? AppUpdateConstants.BaseUrl) + AppUpdateConstants.GetAppUpdateInfo);
 
                 //Query parameters
                 NameValueCollection queryString = HttpUtility.ParseQueryString(uriBuilder.Query);

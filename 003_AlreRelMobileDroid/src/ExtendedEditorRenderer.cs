@@ -13,6 +13,7 @@ using System;
 using Android.Text;
 using Android.OS;
 
+[assembly: ExportRenderer(typeof(ExtendedEditor), typeof(AlreRel.Mobile.Droid.ExtendedEditorRenderer))]
 namespace AlreRel.Mobile.Droid
 {
     internal class ExtendedEditorRenderer : EditorRenderer, Android.Views.View.IOnTouchListener

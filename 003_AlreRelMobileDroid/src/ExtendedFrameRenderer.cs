@@ -11,6 +11,7 @@ using System.Runtime.Versioning;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(ExtendedFrame), typeof(AlreRel.Mobile.Droid.ExtendedFrameRenderer))]
 namespace AlreRel.Mobile.Droid
 {
     internal class ExtendedFrameRenderer : ViewRenderer<ExtendedFrame, CardView>

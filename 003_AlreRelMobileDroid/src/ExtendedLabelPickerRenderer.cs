@@ -18,6 +18,7 @@ using Color = Xamarin.Forms.Color;
 using View = Android.Views.View;
 using Button = Android.Widget.Button;
 
+[assembly: ExportRenderer(typeof(ExtendedLabelPicker), typeof(AlreRel.Mobile.Droid.ExtendedLabelPickerRenderer))]
 namespace AlreRel.Mobile.Droid
 {
     [Preserve(AllMembers = true)]

@@ -58,7 +58,7 @@ namespace AlreRel.Mobile.Droid
                             "@string/AlreRelHostVNDev1"},
         AutoVerify = true)]
 
-    public class MainActivity : FormsAppCompatActivity, ActivityCompat.IOnRequestPermissionsResultCallback
+    public class MainActivity : Xamarin.Forms.Platform.Android.FormsAppCompatActivity, ActivityCompat.IOnRequestPermissionsResultCallback
     {
         private readonly string[] RequiredPermissions = new[]
         {

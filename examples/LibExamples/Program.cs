@@ -13,6 +13,7 @@ namespace LibExamples
         {
             ("approval", "<service url, e.g. http://127.0.0.1:5080/approval> [userId=13] [accountId=1]", ApprovalExample.Run),
             ("permission", "<service url, e.g. http://127.0.0.1:5080> <userId> [accountId=1]", PermissionExample.Run),
+            ("update", "<mobile api url, e.g. http://127.0.0.1:5080> <app name> <version> [accept|cancel] [custom]", UpdateExample.Run),
         };
 
         public static int Main(string[] args)

@@ -12,6 +12,7 @@ using Android.Support.V4.Content;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
+using ImageButton = Android.Widget.ImageButton;
 using Newtonsoft.Json;
 using AlreRel.Mobile.Data;
 using AlreRel.Mobile.Droid.PushNotification;

@@ -11,6 +11,10 @@ using Plugin.CurrentActivity;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ResolutionGroupName("AlreRel")]
+[assembly: ExportEffect(typeof(AlreRel.Mobile.Droid.Effects.CoverSafeAreaPaddingEffect), "CoverSafeAreaPaddingEffect")]
+[assembly: ExportEffect(typeof(AlreRel.Mobile.Droid.Effects.StrikethroughEffect), "StrikethroughEffect")]
+[assembly: ExportEffect(typeof(AlreRel.Mobile.Droid.Effects.BlurEffect), "BlurEffect")]
 namespace AlreRel.Mobile.Droid.Effects
 {
 	/// <summary>

@@ -9,6 +9,7 @@ using AlreRel.Mobile.UIResources;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportEffect(typeof(AlreRel.Mobile.Droid.Effects.ListViewCellDragEffect), "ListViewCellDragEffect")]
 namespace AlreRel.Mobile.Droid.Effects
 {
 	/// <summary>

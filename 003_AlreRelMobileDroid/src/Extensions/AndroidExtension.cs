@@ -15,7 +15,7 @@ namespace AlreRel.Mobile.Droid.Extensions
     {
         private static Xamarin.Forms.FontTypeConverter fontTypeConverter = new Xamarin.Forms.FontTypeConverter();
 
-        public static Typeface SetFont(Context context, string fontName)
+        public static Typeface SetFont(this Context context, string fontName)
         {
             var newFont = (Font)fontTypeConverter.ConvertFromInvariantString(fontName);
             Typeface font = null;
@@ -41,7 +41,7 @@ namespace AlreRel.Mobile.Droid.Extensions
             }
         }
 
-        public static int GetResourceIdFromFilePath(string audioFilePath)
+        public static int GetResourceIdFromFilePath(this string audioFilePath)
         {
             int mediaFileResource = 0;
             switch (audioFilePath?.ToString())

@@ -11,6 +11,7 @@ using Android.Widget;
 using AlreRel.Mobile.Controls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BorderlessEntry), typeof(AlreRel.Mobile.Droid.Renderers.BorderlessEntryRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class BorderlessEntryRenderer : EntryRenderer

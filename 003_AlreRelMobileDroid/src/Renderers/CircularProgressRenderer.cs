@@ -15,6 +15,7 @@ using XProgressBar = Xamarin.Forms.ProgressBar;
 using droid = Xamarin.Forms.Platform.Android;
 using Color = Xamarin.Forms.Color;
 
+[assembly: ExportRenderer(typeof(CircularProgress), typeof(AlreRel.Mobile.Droid.Renderers.CircularProgressRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class CircularProgressRenderer : ViewRenderer

@@ -11,6 +11,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(ExtendedButton), typeof(AlreRel.Mobile.Droid.Renderers.ExtendedButtonRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class ExtendedButtonRenderer : Xamarin.Forms.Platform.Android.AppCompat.ButtonRenderer

@@ -7,6 +7,7 @@ using AlreRel.Mobile.Droid.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(ExtendedDatePicker), typeof(AlreRel.Mobile.Droid.Renderers.ExtendedDatePickerRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class ExtendedDatePickerRenderer : DatePickerRenderer

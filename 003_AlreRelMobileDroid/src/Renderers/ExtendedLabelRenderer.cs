@@ -16,7 +16,7 @@ namespace AlreRel.Mobile.Droid.Renderers
         {
         }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<Label> e)
+        protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.Label> e)
         {
             base.OnElementChanged(e);
 

@@ -11,6 +11,7 @@ using System.Collections.Specialized;
 using Xamarin.Forms;
 using AlreRel.Mobile.Droid.Extensions;
 
+[assembly: ExportRenderer(typeof(ExtendedListView), typeof(AlreRel.Mobile.Droid.Renderers.ExtendedListViewRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class ExtendedListViewRenderer : ListViewRenderer
@@ -256,9 +257,9 @@ namespace AlreRel.Mobile.Droid.Renderers
 
         private class OnScrollListener : Java.Lang.Object, global::Android.Widget.AbsListView.IOnScrollListener
         {
-            private Controls.ExtendedListView listView;
+            private AlreRel.Mobile.Controls.ExtendedListView listView;
 
-            public OnScrollListener(Controls.ExtendedListView ListView)
+            public OnScrollListener(AlreRel.Mobile.Controls.ExtendedListView ListView)
             {
                 listView = ListView;
             }

@@ -8,6 +8,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(ExtendedSwitch), typeof(AlreRel.Mobile.Droid.Renderers.ExtendedSwitchRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class ExtendedSwitchRenderer : Xamarin.Forms.Platform.Android.AppCompat.SwitchRenderer

@@ -6,6 +6,7 @@ using AlreRel.Mobile.Controls;
 using AlreRel.Mobile.Droid.Extensions;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ExtendedTimePicker), typeof(AlreRel.Mobile.Droid.Renderers.ExtendedTimePickerRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class ExtendedTimePickerRenderer : TimePickerRenderer

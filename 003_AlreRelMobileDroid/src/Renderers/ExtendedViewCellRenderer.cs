@@ -5,6 +5,7 @@ using Android.Views;
 using AlreRel.Mobile.Controls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ExtendedViewCell), typeof(AlreRel.Mobile.Droid.Renderers.ExtendedViewCellRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     internal class ExtendedViewCellRenderer : ViewCellRenderer

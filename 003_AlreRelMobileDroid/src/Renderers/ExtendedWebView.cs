@@ -6,6 +6,7 @@ using Android.Webkit;
 using Plugin.CurrentActivity;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlreRel.Mobile.Controls.ExtendedWebView), typeof(AlreRel.Mobile.Droid.Renderers.ExtendedWebViewRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     class ExtendedWebViewRenderer : WebViewRenderer

@@ -4,6 +4,7 @@ using Android.Graphics.Drawables;
 using AlreRel.Mobile.Controls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(GradientView), typeof(AlreRel.Mobile.Droid.Renderers.GradientViewRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class GradientViewRenderer : ViewRenderer<GradientView, Android.Views.View>

@@ -15,6 +15,7 @@ using AlreRel.Mobile.Controls;
 using AlreRel.Mobile.Droid.Renderers;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ImageWithLongPress), typeof(ImageWithLongPressRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     public class ImageWithLongPressRenderer : ImageRenderer, View.IOnLongClickListener, View.IOnTouchListener

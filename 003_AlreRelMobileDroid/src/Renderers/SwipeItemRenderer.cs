@@ -10,6 +10,7 @@ using AlreRel.Mobile.Droid.StaticMethods;
 
 #endregion Using Directives
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SwipeItemView), typeof(SwipeItemRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers
 {
     internal class SwipeItemRenderer : ViewRenderer<SwipeItemView, Android.Views.View>

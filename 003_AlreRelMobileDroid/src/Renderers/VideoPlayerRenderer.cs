@@ -11,6 +11,7 @@ using System.ComponentModel;
 using Android.Content;
 using Android.Graphics;
 using Android.Widget;
+using RelativeLayout = Android.Widget.RelativeLayout;
 using AlreRel.Mobile.Controls.VideoPlayer;
 using AlreRel.Mobile.Droid.Renderers;
 using Java.IO;

@@ -23,7 +23,6 @@ namespace Android.App
     public enum Importance
     {
         Foreground = 100,
-        Visible = 200,
         Service = 300,
         Cached = 400
     }

@@ -104,14 +104,12 @@ namespace Android.App
 
     public enum NotificationPriority
     {
-        Default = 0,
         High = 1,
         Max = 2
     }
 
     public enum NotificationVisibility
     {
-        Private = 0,
         Public = 1
     }
 }

@@ -9,10 +9,7 @@ namespace Android.Locations
     {
         public Location(string provider)
         {
-            Provider = provider;
         }
-
-        public string Provider { get; }
 
         public double Latitude { get; set; }
 

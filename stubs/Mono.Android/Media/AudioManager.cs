@@ -71,13 +71,11 @@ namespace Android.Media
 
     public enum AudioUsageKind
     {
-        Unknown = 0,
         AssistanceSonification = 13
     }
 
     public enum AudioContentType
     {
-        Unknown = 0,
         Speech = 1
     }
 }

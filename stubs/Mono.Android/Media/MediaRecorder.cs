@@ -139,13 +139,11 @@ namespace Android.Media
 
     public enum OutputFormat
     {
-        Default = 0,
         ThreeGpp = 1
     }
 
     public enum AudioEncoder
     {
-        Default = 0,
         AmrNb = 1
     }
 }

@@ -22,8 +22,6 @@ namespace Android.OS
     {
         Kitkat = 19,
         Lollipop = 21,
-        N = 24,
-        O = 26,
-        P = 28
+        N = 24
     }
 }

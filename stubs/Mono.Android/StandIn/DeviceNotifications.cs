@@ -73,6 +73,14 @@ namespace StandIn
                     details.Add("channel=" + notification.ChannelId);
                 }
 
+                // The sound: the channel's on Android 8 and later, else the notification's own.
+                var channel = channels.FirstOrDefault(c => c.Id == notification.ChannelId);
+                var sound = Device.SdkInt >= 26 && channel != null ? channel.Sound : notification.Sound;
+                if (sound != null)
+                {
+                    details.Add("sound=" + DeviceMedia.Describe(sound));
+                }
+
                 Device.Print($"notification {(replaced ? "updated" : "posted")}: id={id} tag={tag} title=\"{notification.Title}\" text=\"{notification.Text}\"{(details.Count > 0 ? " " + string.Join(" ", details) : string.Empty)}");
             }
         }

@@ -416,6 +416,33 @@ namespace StandIn
             return lines;
         }
 
+        // The window's own state (flags, features, status bar colour, background, size) as one line; empty when all default.
+        public static string DescribeWindow(Window window)
+        {
+            var state = new List<string>();
+            if (window.Attributes.Flags != 0)
+            {
+                state.Add("flags=" + window.Attributes.Flags);
+            }
+            if (window.Features.Count > 0)
+            {
+                state.Add("features=" + string.Join("|", window.Features));
+            }
+            if (window.StatusBarColor is Color statusBar)
+            {
+                state.Add("statusBar=" + statusBar);
+            }
+            if (window.DecorView.Background != null)
+            {
+                state.Add("background=" + window.DecorView.Background.Describe());
+            }
+            if (window.Attributes.Width != ViewGroup.LayoutParams.MatchParent || window.Attributes.Height != ViewGroup.LayoutParams.MatchParent)
+            {
+                state.Add("size=" + window.Attributes.Width + "x" + window.Attributes.Height);
+            }
+            return state.Count == 0 ? string.Empty : "[" + string.Join(", ", state) + "]";
+        }
+
         // The layout pass of a window: the root measured on the device's screen (full width, up to its height) and laid out.
         internal static void LayOut(View root)
         {

@@ -121,6 +121,7 @@ namespace Android.Views
             right = r;
             bottom = b;
             OnLayout(changed, l, t, r, b);
+            LayoutRequested = false;
         }
 
         protected virtual void OnLayout(bool changed, int left, int top, int right, int bottom)

@@ -6,7 +6,9 @@ using AlreRel.Mobile.Droid.Renderers.Gesture;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Math = System.Math;
+using View = Android.Views.View;
 
+[assembly: ExportRenderer(typeof(GestureFrame), typeof(GestureFrameRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers.Gesture
 {
     public class GestureFrameRenderer : FrameRenderer, View.IOnTouchListener

@@ -5,6 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using System.ComponentModel;
 
+[assembly: ExportRenderer(typeof(AlreRel.Mobile.Controls.LocaleLabel), typeof(LocaleLabelRenderer))]
 namespace AlreRel.Mobile.Droid.Renderers.Label
 {
     public class LocaleLabelRenderer : LabelRenderer

@@ -42,7 +42,7 @@ namespace AlreRel.Mobile.Droid.Services.GeoAlerts
 
                 // While the app is active, the ids go to in-app subscribers of the
                 // "ResendGeoAlerts" message instead of the data service.
-                if (AppUtils.ApplicationState == Xamarin.Forms.ApplicationState.Active)
+                if (AppUtils.ApplicationState == AppState.Foreground)
                 {
                     MessagingCenter.Send("ResendGeoAlerts", "ResendGeoAlerts", ids);
                 }

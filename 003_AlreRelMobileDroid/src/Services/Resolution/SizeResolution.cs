@@ -11,7 +11,7 @@ namespace AlreRel.Mobile.Droid.Services.Resolution
     {
         public double CalculateWidth(string text)
         {
-            var _bounds = new Rect();
+            var _bounds = new Android.Graphics.Rect();
             var _textView = new TextView(Android.App.Application.Context);
             
             var _paint = _textView.Paint;

@@ -126,7 +126,7 @@ namespace AlreRel.Mobile.Droid.Services.Sip
             accountConfig.SipConfig.AuthCreds.Clear();
             accountConfig.SipConfig.AuthCreds.Add(credInfo);
 
-            userAccount = new SipAccount(CallStateChanged);
+            userAccount = new SipAccount((sender, e) => CallStateChanged?.Invoke(sender, e));
 
             try
             {
@@ -179,7 +179,7 @@ namespace AlreRel.Mobile.Droid.Services.Sip
                 return;
             }
 
-            call = new SipCall(userAccount, sipEndPoint, CallStateChanged);
+            call = new SipCall(userAccount, sipEndPoint, (sender, e) => CallStateChanged?.Invoke(sender, e));
             var callOnParam = new CallOpParam(true);
 
             var jwtHeader = new SipHeader
@@ -353,7 +353,7 @@ namespace AlreRel.Mobile.Droid.Services.Sip
             CurrentSIPStatus = sipCallback.SipEvent;
             switch (sipCallback.SipEvent)
             {
-                case SipEventType.OnConnect:
+                case SipEventType.CallConfirmed:
                     StartTimeInTicks = DateTime.Now.Ticks;
                     break;
                 case SipEventType.Disconnected:
@@ -362,7 +362,7 @@ namespace AlreRel.Mobile.Droid.Services.Sip
                 case SipEventType.OnIncomingCall:
                     if (sipCallback.SipEventParam is SipCallInfo info)
                     {
-                        call = new SipCall(userAccount, sipEndPoint, CallStateChanged, info.InComingCallId);
+                        call = new SipCall(userAccount, sipEndPoint, (sender, e) => CallStateChanged?.Invoke(sender, e), info.InComingCallId);
                     }
                     break;
                 case SipEventType.OnMessageReceived:

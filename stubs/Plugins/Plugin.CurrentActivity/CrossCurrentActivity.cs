@@ -1,0 +1,25 @@
+/*
+ * Stand-in for the Plugin.CurrentActivity package: holds the activity the app says is current.
+ */
+using System;
+using Android.App;
+
+namespace Plugin.CurrentActivity
+{
+    public interface ICurrentActivity
+    {
+        Activity Activity { get; set; }
+    }
+
+    public static class CrossCurrentActivity
+    {
+        static readonly Lazy<ICurrentActivity> implementation = new Lazy<ICurrentActivity>(() => new CurrentActivityImplementation());
+
+        public static ICurrentActivity Current => implementation.Value;
+
+        class CurrentActivityImplementation : ICurrentActivity
+        {
+            public Activity Activity { get; set; }
+        }
+    }
+}
