@@ -18,6 +18,7 @@ namespace Xamarin.Forms.Platform.Android
     internal class AndroidPlatformServices : IPlatformServices
     {
         static readonly HttpClient httpClient = new HttpClient();
+        static readonly System.Collections.Generic.HashSet<Timer> timers = new System.Collections.Generic.HashSet<Timer>();
 
         public bool IsInvokeRequired => false;
 
@@ -96,7 +97,7 @@ namespace Xamarin.Forms.Platform.Android
 
         public IIsolatedStorageFile GetUserStoreForApplication()
         {
-            return new FolderStorage(Path.Combine(Path.GetTempPath(), "xamarin-forms-store"));
+            return new FolderStorage(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage"));
         }
 
         public void OpenUriAction(Uri uri)
@@ -106,14 +107,21 @@ namespace Xamarin.Forms.Platform.Android
             global::Android.App.Application.Context.StartActivity(intent);
         }
 
+        // The running timers are held here so that none is collected while it runs.
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {
             Timer timer = null;
             timer = new Timer(_ =>
             {
-                if (!callback())
-                    timer.Dispose();
-            }, null, interval, interval);
+                if (callback())
+                    return;
+                lock (timers)
+                    timers.Remove(timer);
+                timer.Dispose();
+            });
+            lock (timers)
+                timers.Add(timer);
+            timer.Change(interval, interval);
         }
 
         public void QuitApplication()

@@ -1,8 +1,8 @@
 /*
  * Stand-in for Xamarin.Forms.Forms of Xamarin.Forms' Android platform: Init does what the real one must for the
- * Xamarin.Forms core to run here (platform services, device information, system resources, renderer and effect
- * registration, and the page alerts shown as the device's alert dialogs, which the host answers with
- * StandIn.Device.TapDialogButton or PressBack).
+ * Xamarin.Forms core to run here (platform services, device information, system resources, the application property
+ * store, renderer and effect registration, and the page alerts shown as the device's alert dialogs, which the host
+ * answers with StandIn.Device.TapDialogButton or PressBack).
  */
 using System;
 using Android.App;
@@ -36,6 +36,7 @@ namespace Xamarin.Forms
 
             isInitialized = true;
             DependencyService.Register<ISystemResourcesProvider, ResourcesProvider>();
+            DependencyService.Register<IDeserializer, Deserializer>();
             global::Xamarin.Forms.Platform.Android.Platform.RegisterStockRenderers();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
             MessagingCenter.Subscribe<Page, AlertArguments>(alertSubscriber, Page.AlertSignalName, (page, arguments) => ShowAlert(arguments));

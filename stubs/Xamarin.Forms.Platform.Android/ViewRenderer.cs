@@ -2,7 +2,6 @@
  * Stand-in for ViewRenderer<TView, TNativeView> and ViewRenderer of Xamarin.Forms' Android platform: a renderer that
  * shows its element through one native control (SetNativeControl), sized by the control when Xamarin.Forms measures.
  */
-using System.Reflection;
 using Android.Content;
 using Android.Views;
 using AView = Android.Views.View;
@@ -11,8 +10,6 @@ namespace Xamarin.Forms.Platform.Android
 {
     public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView>, AView.IOnFocusChangeListener where TView : View where TNativeView : AView
     {
-        static readonly BindablePropertyKey isFocusedPropertyKey = (BindablePropertyKey)typeof(VisualElement).GetField("IsFocusedPropertyKey", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-
         protected ViewRenderer(Context context) : base(context)
         {
         }
@@ -35,7 +32,7 @@ namespace Xamarin.Forms.Platform.Android
 
         void AView.IOnFocusChangeListener.OnFocusChange(AView v, bool hasFocus)
         {
-            ((IElementController)Element)?.SetValueFromRenderer(isFocusedPropertyKey, hasFocus);
+            ((IElementController)Element)?.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, hasFocus);
         }
 
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)

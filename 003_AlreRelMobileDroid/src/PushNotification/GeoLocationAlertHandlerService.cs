@@ -60,7 +60,7 @@ namespace AlreRel.Mobile.Droid.PushNotification
         {
             await this.loggingService.MessagingLog(messageID, "Entered Handle Geo Alert");
 
-            promptSetting = (GeoLocationOptInOption)Enum.Parse(typeof(GeoLocationOptInOption), CrossSecureStorage.Current.GetValue("GeoLocationOptIn", GeoLocationOptInOption.OnceAppInForeground.ToString()));
+            promptSetting = (GeoLocationOptInOption)Enum.Parse(typeof(GeoLocationOptInOption), CrossSecureStorage.Current.GetValue("GeoLocationOptIn", GeoLocationOptInOption.NotAsked.ToString()));
 
             await this.loggingService.MessagingLog(messageID, "Prompt Setting " + promptSetting.ToString());
 
@@ -68,6 +68,10 @@ namespace AlreRel.Mobile.Droid.PushNotification
             {
                 await this.loggingService.MessagingLog(messageID, "Prompt Setting NOT NEVER; Save Geo Notification ");
                 await SaveGeoNotification(messageID, title, body, notificationData);
+            }
+            else
+            {
+                geoNotificationPayload = SerializeGeoNotificationPayload(messageID, title, body, notificationData);
             }
 
             if (AppUtils.ApplicationState == AppState.Foreground)
@@ -200,6 +204,15 @@ namespace AlreRel.Mobile.Droid.PushNotification
             await this.loggingService.MessagingLog(0, "Handle Geo Notification in Foreground");
             var geoService = CompositionRoot.Container.GetService<IGeoService>();
             await geoService.HandleGeoAlert(geoNotificationPayload);
+
+            if (promptSetting == GeoLocationOptInOption.OnceAppInForeground && !(deviceService.IsGPSEnabled && LocationUtility.HasLocationPermission()))
+            {
+                locationSettingPromptService.HandleGPSStatus(() =>
+                {
+                    MessagingCenter.Send("IsGPSOrLocationPermissionRequested", "IsGPSOrLocationPermissionRequested");
+                    return Task.CompletedTask;
+                });
+            }
         }
         private async Task SaveGeoNotification(int messageID, string title, string body, IDictionary<string, string> notification)
         {

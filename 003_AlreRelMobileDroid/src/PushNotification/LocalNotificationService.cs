@@ -116,7 +116,8 @@ namespace AlreRel.Mobile.Droid.PushNotification
             var notificationManager = NotificationManager.FromContext(Application.Context);
 
             var notificationUniqueId = notificationPayload.Id;
-            int.TryParse(notificationPayload.NotificationUniqueId, out notificationUniqueId);
+            if (int.TryParse(notificationPayload.NotificationUniqueId, out var uniqueId))
+                notificationUniqueId = uniqueId;
 
             var pendingIntent = PendingIntent.GetActivity(Application.Context, notificationUniqueId, intent, PendingIntentFlags.UpdateCurrent);
 

@@ -1,5 +1,5 @@
 // Stand-in for Android.Graphics.Bitmap, BitmapFactory and Canvas (Mono.Android): a bitmap is an ARGB pixel array;
-// BitmapFactory reads the size from PNG, GIF, BMP and JPEG headers; a canvas fills colours and rectangles into its
+// BitmapFactory reads the size from PNG, GIF, BMP and JPEG headers; a canvas fills colours and bitmaps into its
 // bitmap and records every other drawing call (shapes, text) so the host can print what a view drew.
 using System;
 using System.Collections.Generic;
@@ -31,25 +31,6 @@ namespace Android.Graphics
 
         // Where the bitmap came from (a file or resource), for the screen dump.
         internal string Source { get; set; }
-
-        public bool IsRecycled { get; private set; }
-
-        public void Recycle()
-        {
-            IsRecycled = true;
-        }
-
-        public int GetPixel(int x, int y) => Pixels[y * Width + x];
-
-        public void SetPixel(int x, int y, int color)
-        {
-            Pixels[y * Width + x] = color;
-        }
-
-        public void EraseColor(int color)
-        {
-            Array.Fill(Pixels, color);
-        }
 
         public static Bitmap CreateBitmap(int width, int height, Config config)
         {
@@ -93,11 +74,6 @@ namespace Android.Graphics
 
     public class BitmapFactory : Java.Lang.Object
     {
-        public static Bitmap DecodeFile(string pathName)
-        {
-            return DecodeFile(pathName, null);
-        }
-
         public static Bitmap DecodeFile(string pathName, Options opts)
         {
             int width = -1, height = -1;
@@ -228,10 +204,6 @@ namespace Android.Graphics
         readonly int width;
         readonly int height;
 
-        public Canvas()
-        {
-        }
-
         public Canvas(Bitmap bitmap)
         {
             this.bitmap = bitmap;
@@ -251,23 +223,10 @@ namespace Android.Graphics
 
         public Rect ClipBounds => new Rect(0, 0, width, height);
 
-        public int Width => width;
-
-        public int Height => height;
-
         public void DrawColor(Color color)
         {
             Operations.Add("color " + color);
             Fill(0, 0, width, height, color);
-        }
-
-        public void DrawRect(Rect r, Paint paint)
-        {
-            Operations.Add("rect " + r + " " + paint.Color);
-            if (paint.PaintStyle == Paint.Style.Fill)
-            {
-                Fill(r.Left, r.Top, r.Right, r.Bottom, paint.Color);
-            }
         }
 
         public void DrawBitmap(Bitmap source, float left, float top, Paint paint)

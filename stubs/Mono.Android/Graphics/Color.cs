@@ -11,10 +11,6 @@ namespace Android.Graphics
             B = (byte)argb;
         }
 
-        public Color(byte r, byte g, byte b) : this(r, g, b, (byte)255)
-        {
-        }
-
         public Color(byte r, byte g, byte b, byte a)
         {
             R = r;
@@ -24,10 +20,6 @@ namespace Android.Graphics
         }
 
         public Color(int r, int g, int b) : this((byte)r, (byte)g, (byte)b, (byte)255)
-        {
-        }
-
-        public Color(int r, int g, int b, int a) : this((byte)r, (byte)g, (byte)b, (byte)a)
         {
         }
 
@@ -47,11 +39,6 @@ namespace Android.Graphics
         public static Color Rgb(int red, int green, int blue)
         {
             return new Color(red, green, blue);
-        }
-
-        public static Color Argb(int alpha, int red, int green, int blue)
-        {
-            return new Color(red, green, blue, alpha);
         }
 
         public static implicit operator int(Color color)
@@ -89,14 +76,6 @@ namespace Android.Graphics
         public static Color Black => new Color(unchecked((int)0xFF000000));
 
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
-
-        public static Color Gray => new Color(unchecked((int)0xFF808080));
-
-        public static Color Red => new Color(unchecked((int)0xFFFF0000));
-
-        public static Color Green => new Color(unchecked((int)0xFF008000));
-
-        public static Color Blue => new Color(unchecked((int)0xFF0000FF));
 
         public static Color SkyBlue => new Color(unchecked((int)0xFF87CEEB));
     }

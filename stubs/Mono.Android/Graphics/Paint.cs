@@ -12,11 +12,6 @@ namespace Android.Graphics
         {
         }
 
-        public Paint(PaintFlags flags)
-        {
-            Flags = flags;
-        }
-
         public float StrokeWidth { get; set; }
 
         public PaintFlags Flags { get; set; }
@@ -38,11 +33,6 @@ namespace Android.Graphics
         {
             Typeface = typeface;
             return typeface;
-        }
-
-        public float MeasureText(string text)
-        {
-            return (text ?? string.Empty).Length * TextSize * CharacterAdvance;
         }
 
         public void GetTextBounds(string text, int start, int end, Rect bounds)
@@ -81,13 +71,7 @@ namespace Android.Graphics
 
         public TypefaceStyle Style { get; }
 
-        public bool IsBold => (Style & TypefaceStyle.Bold) != 0;
-
-        public bool IsItalic => (Style & TypefaceStyle.Italic) != 0;
-
         public static Typeface Default { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
-
-        public static Typeface DefaultBold { get; } = new Typeface("sans-serif", TypefaceStyle.Bold);
 
         public static Typeface Create(string familyName, TypefaceStyle style)
         {
@@ -125,12 +109,6 @@ namespace Android.Graphics
     {
         public Point()
         {
-        }
-
-        public Point(int x, int y)
-        {
-            X = x;
-            Y = y;
         }
 
         public int X { get; set; }
@@ -201,8 +179,6 @@ namespace Android.Graphics
         public float Bottom { get; set; }
 
         public float Width() => Right - Left;
-
-        public float Height() => Bottom - Top;
 
         public float CenterX() => (Left + Right) * 0.5f;
 

@@ -313,6 +313,11 @@ namespace StandIn
         static void BringToFront(Screen screen, Intent intent)
         {
             var previous = Top;
+            if (previous != screen || screen.State == ScreenState.Stopped)
+            {
+                Print("activity brought to front: " + screen.Name);
+            }
+
             if (previous != screen)
             {
                 LeaveTop(previous, true);
@@ -321,8 +326,6 @@ namespace StandIn
                     screens.Remove(screen);
                     screens.Add(screen);
                 }
-
-                Print("activity brought to front: " + screen.Name);
             }
             else if (screen.State == ScreenState.Resumed)
             {

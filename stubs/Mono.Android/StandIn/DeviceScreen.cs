@@ -119,7 +119,8 @@ namespace StandIn
                 }
                 else
                 {
-                    text.AppendLine("activity " + top.Name + (top.State == ScreenState.Resumed ? string.Empty : " (" + top.State.ToString().ToLowerInvariant() + ")"));
+                    var window = Layouts.DescribeWindow(top.Activity.Window);
+                    text.AppendLine("activity " + top.Name + (top.State == ScreenState.Resumed ? string.Empty : " (" + top.State.ToString().ToLowerInvariant() + ")") + (window.Length == 0 ? string.Empty : " " + window));
                     foreach (var line in Layouts.Describe(top.Activity.Window.DecorView))
                     {
                         text.AppendLine("  " + line);

@@ -433,6 +433,8 @@ namespace StandIn
 			// A callback's Java body (onX, reached through base from an override) is empty in pjsua2.
 			if (!(returnType == "V" && name.Length > 2 && name.StartsWith ("on", StringComparison.Ordinal) && char.IsUpper (name [2])))
 				Print (className, name, arguments);
+			if (TakeFailure (className, name, out var failure))
+				throw new Java.Lang.Exception (failure);
 			if (returnType [0] != 'L')
 				return Default (returnType);
 			// The same call on the same object keeps answering the same object.

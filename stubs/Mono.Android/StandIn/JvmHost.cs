@@ -129,6 +129,21 @@ namespace StandIn
 			}
 		}
 
+		// The next call of the method on the class fails as pjsua2 fails: the Java side throws an exception with the message.
+		public static void FailNext (string javaClass, string method, string message)
+		{
+			lock (gate)
+				failures [FullName (javaClass) + "." + method] = message;
+		}
+
+		static readonly Dictionary<string, string> failures = new Dictionary<string, string> ();
+
+		static bool TakeFailure (string className, string method, out string message)
+		{
+			lock (gate)
+				return failures.Remove (className + "." + method, out message);
+		}
+
 		static string FullName (string javaClass)
 		{
 			return javaClass.Contains ('/') ? javaClass : "org/pjsip/pjsua2/" + javaClass;

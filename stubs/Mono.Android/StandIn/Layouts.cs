@@ -4,7 +4,8 @@
 // app's Resource.Id class and the attributes a view shows (text incl. @string/x, hint, colours, background, visibility,
 // orientation, size); a missing layout or an unknown tag fails with InflateException as on a device.
 // Describe prints a view tree with ids, text and state; Tap, LongPress, TypeText, PressImeAction, PressKey, Pick,
-// DragSeekBar, Scroll, FollowLink and Draw are what a person does to views on the screen.
+// DragSeekBar, Scroll, TapItem, LongPressItem, Drag, SwipePage, Swipe, FollowLink and Draw are what a person does to
+// views on the screen.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -130,7 +131,7 @@ namespace StandIn
             {
                 throw new InflateException("Binary XML file res/layout/" + layout + ".xml line #" + line + ": Error inflating class " + tag);
             }
-            var attributes = new ElementAttributes(element);
+            var attributes = new ElementAttributes();
             View view;
             try
             {
@@ -359,7 +360,7 @@ namespace StandIn
                 value = ResourceValue("dimen", value.Substring("@dimen/".Length)) ?? "0px";
             }
             var metrics = Android.Util.DisplayMetrics.Device();
-            var units = new[] { ("dip", Android.Util.ComplexUnitType.Dip), ("dp", Android.Util.ComplexUnitType.Dip), ("sp", Android.Util.ComplexUnitType.Sp), ("px", Android.Util.ComplexUnitType.Px), ("pt", Android.Util.ComplexUnitType.Pt), ("mm", Android.Util.ComplexUnitType.Mm), ("in", Android.Util.ComplexUnitType.In) };
+            var units = new[] { ("dip", Android.Util.ComplexUnitType.Dip), ("dp", Android.Util.ComplexUnitType.Dip), ("sp", Android.Util.ComplexUnitType.Sp), ("px", Android.Util.ComplexUnitType.Px) };
             foreach (var (suffix, unit) in units)
             {
                 if (value.EndsWith(suffix, StringComparison.Ordinal))
@@ -387,18 +388,6 @@ namespace StandIn
         // The attributes of a layout element, for views constructed with (Context, IAttributeSet).
         sealed class ElementAttributes : Java.Lang.Object, Android.Util.IAttributeSet
         {
-            readonly XAttribute[] attributes;
-
-            public ElementAttributes(XElement element)
-            {
-                attributes = element.Attributes().Where(a => !a.IsNamespaceDeclaration).ToArray();
-            }
-
-            public int AttributeCount => attributes.Length;
-
-            public string GetAttributeName(int index) => attributes[index].Name.LocalName;
-
-            public string GetAttributeValue(int index) => attributes[index].Value;
         }
 
         // The screen
@@ -583,23 +572,44 @@ namespace StandIn
 
         public static void Scroll(AbsListView list, int position)
         {
-            list.SmoothScrollToPosition(position);
+            list.FlingTo(position);
+        }
+
+        // Swipes a view pager to the page at item.
+        public static void SwipePage(Android.Support.V4.View.ViewPager pager, int item)
+        {
+            Device.Print("swipe to page " + item);
+            pager.SwipeTo(item);
+        }
+
+        // Taps the row at position of a list.
+        public static bool TapItem(ListView list, int position)
+        {
+            var row = Row(list, position);
+            Device.Print("tap row " + position);
+            return list.PerformItemClick(row, position, list.Adapter.GetItemId(position));
         }
 
         // Long-presses the row at position of a list (which may start a drag, see Drag).
         public static bool LongPressItem(ListView list, int position)
         {
+            var row = Row(list, position);
+            Device.Print("long press row " + position);
+            return list.PerformItemLongClick(row, position, list.Adapter.GetItemId(position));
+        }
+
+        static View Row(ListView list, int position)
+        {
             list.Measure(View.MeasureSpec.MakeMeasureSpec(Math.Max(list.Width, Android.Util.DisplayMetrics.Device().WidthPixels), MeasureSpecMode.Exactly),
                 View.MeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified));
-            var row = list.GetChildAt(position - list.FirstVisiblePosition);
-            return list.PerformItemLongClick(row, position, list.Adapter.GetItemId(position));
+            return list.GetChildAt(position - list.FirstVisiblePosition) ?? throw new InvalidOperationException("The list has no row " + position);
         }
 
         // Delivers the drag in progress to a view (Entered, Location, Drop, Ended …).
         public static bool Drag(View target, DragAction action)
         {
             var drag = CurrentDrag ?? throw new InvalidOperationException("No drag in progress");
-            var handled = target.DispatchDragEvent(new DragEvent(action, 0, 0, drag.LocalState, drag.ClipData));
+            var handled = target.DispatchDragEvent(new DragEvent(action, drag.LocalState, drag.ClipData));
             if (action == DragAction.Ended)
             {
                 CurrentDrag = null;

@@ -6,23 +6,15 @@ namespace Android.Text
     [Flags]
     public enum InputTypes
     {
-        Null = 0,
         ClassText = 1,
-        ClassNumber = 2,
-        ClassPhone = 3,
-        ClassDatetime = 4,
-        TextVariationEmailAddress = 0x20,
         TextVariationPassword = 0x80,
         TextVariationVisiblePassword = 0x90,
-        TextFlagCapSentences = 0x4000,
         TextFlagMultiLine = 0x20000,
         TextFlagNoSuggestions = 0x80000,
     }
 
     public class TextUtils : Java.Lang.Object
     {
-        public static bool IsEmpty(string str) => string.IsNullOrEmpty(str);
-
         public sealed class TruncateAt
         {
             TruncateAt(string name)
@@ -32,13 +24,7 @@ namespace Android.Text
 
             string Name { get; }
 
-            public static TruncateAt Start { get; } = new TruncateAt("START");
-
             public static TruncateAt Middle { get; } = new TruncateAt("MIDDLE");
-
-            public static TruncateAt End { get; } = new TruncateAt("END");
-
-            public static TruncateAt Marquee { get; } = new TruncateAt("MARQUEE");
 
             public override string ToString() => Name;
         }

@@ -6,7 +6,7 @@ namespace Android.Util
 {
     public class DisplayMetrics : Java.Lang.Object
     {
-        public const int DensityDefault = 160;
+        const int DensityDefault = 160;
 
         public DisplayMetrics()
         {
@@ -22,8 +22,6 @@ namespace Android.Util
                 DensityDpi = (DisplayMetricsDensity)DensityDeviceStable,
                 Density = DensityDeviceStable / (float)DensityDefault,
                 ScaledDensity = DensityDeviceStable / (float)DensityDefault,
-                Xdpi = DensityDeviceStable,
-                Ydpi = DensityDeviceStable,
             };
         }
 
@@ -39,10 +37,6 @@ namespace Android.Util
 
         public float ScaledDensity { get; set; }
 
-        public float Xdpi { get; set; }
-
-        public float Ydpi { get; set; }
-
         public void SetTo(DisplayMetrics o)
         {
             WidthPixels = o.WidthPixels;
@@ -50,8 +44,6 @@ namespace Android.Util
             Density = o.Density;
             DensityDpi = o.DensityDpi;
             ScaledDensity = o.ScaledDensity;
-            Xdpi = o.Xdpi;
-            Ydpi = o.Ydpi;
         }
     }
 
@@ -70,9 +62,6 @@ namespace Android.Util
         Px = 0,
         Dip = 1,
         Sp = 2,
-        Pt = 3,
-        In = 4,
-        Mm = 5,
     }
 
     public class TypedValue : Java.Lang.Object
@@ -87,12 +76,6 @@ namespace Android.Util
                     return value * metrics.Density;
                 case ComplexUnitType.Sp:
                     return value * metrics.ScaledDensity;
-                case ComplexUnitType.Pt:
-                    return value * metrics.Xdpi * (1f / 72);
-                case ComplexUnitType.In:
-                    return value * metrics.Xdpi;
-                case ComplexUnitType.Mm:
-                    return value * metrics.Xdpi * (1f / 25.4f);
             }
             return 0;
         }
@@ -100,11 +83,6 @@ namespace Android.Util
 
     public interface IAttributeSet
     {
-        int AttributeCount { get; }
-
-        string GetAttributeName(int index);
-
-        string GetAttributeValue(int index);
     }
 
     public sealed class Log : Java.Lang.Object
@@ -112,16 +90,6 @@ namespace Android.Util
         public static int Info(string tag, string msg)
         {
             return Println("I", tag, msg);
-        }
-
-        public static int Debug(string tag, string msg)
-        {
-            return Println("D", tag, msg);
-        }
-
-        public static int Error(string tag, string msg)
-        {
-            return Println("E", tag, msg);
         }
 
         static int Println(string priority, string tag, string msg)

@@ -14,17 +14,15 @@ namespace Android.Views
 
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState)
         {
-            return new MotionEvent { DownTime = downTime, EventTime = eventTime, Action = action, x = x, y = y, rawX = x, rawY = y };
+            return new MotionEvent { EventTime = eventTime, Action = action, x = x, y = y, rawX = x, rawY = y };
         }
 
-        public static MotionEvent Obtain(MotionEvent other)
+        internal static MotionEvent Obtain(MotionEvent other)
         {
             return (MotionEvent)other.MemberwiseClone();
         }
 
-        public long DownTime { get; private set; }
-
-        public long EventTime { get; private set; }
+        internal long EventTime { get; private set; }
 
         public MotionEventActions Action { get; set; }
 
@@ -38,15 +36,7 @@ namespace Android.Views
 
         public float RawY => rawY;
 
-        public int PointerCount => 1;
-
-        public void SetLocation(float x, float y)
-        {
-            this.x = x;
-            this.y = y;
-        }
-
-        public void OffsetLocation(float deltaX, float deltaY)
+        internal void OffsetLocation(float deltaX, float deltaY)
         {
             x += deltaX;
             y += deltaY;
@@ -57,10 +47,6 @@ namespace Android.Views
             var copy = (MotionEvent)MemberwiseClone();
             copy.OffsetLocation(deltaX, deltaY);
             return copy;
-        }
-
-        public void Recycle()
-        {
         }
     }
 
@@ -97,10 +83,7 @@ namespace Android.Views
 
     public enum Keycode
     {
-        Unknown = 0,
-        Back = 4,
         Enter = 66,
-        Del = 67,
     }
 
     public enum KeyEventActions
@@ -111,30 +94,18 @@ namespace Android.Views
 
     public class DragEvent : Java.Lang.Object
     {
-        internal DragEvent(DragAction action, float x, float y, Java.Lang.Object localState, ClipData clipData)
+        internal DragEvent(DragAction action, Java.Lang.Object localState, ClipData clipData)
         {
             Action = action;
-            X = x;
-            Y = y;
             LocalState = localState;
             ClipData = clipData;
         }
 
         public DragAction Action { get; }
 
-        public float X { get; }
-
-        public float Y { get; }
-
-        public float GetX() => X;
-
-        public float GetY() => Y;
-
         public Java.Lang.Object LocalState { get; }
 
-        public ClipData ClipData { get; }
-
-        public bool Result { get; internal set; }
+        internal ClipData ClipData { get; }
     }
 
     public enum DragAction
@@ -180,8 +151,6 @@ namespace Android.Views
     {
         InsideOverlay = 0,
         InsideInset = 0x01000000,
-        OutsideOverlay = 0x02000000,
-        OutsideInset = 0x03000000,
     }
 
     public enum ViewStates

@@ -22,7 +22,7 @@ namespace Android.Views
 
         public int ScaledTouchSlop => (int)(8 * density + 0.5f);
 
-        public int ScaledMinimumFlingVelocity => (int)(50 * density + 0.5f);
+        internal int ScaledMinimumFlingVelocity => (int)(50 * density + 0.5f);
     }
 
     public class GestureDetector : Java.Lang.Object
@@ -127,16 +127,11 @@ namespace Android.Views
 
     public class ScaleGestureDetector : Java.Lang.Object
     {
-        readonly IOnScaleGestureListener listener;
-
         public ScaleGestureDetector(Context context, IOnScaleGestureListener listener)
         {
-            this.listener = listener;
         }
 
         public float ScaleFactor => 1f;
-
-        public bool IsInProgress => false;
 
         public bool OnTouchEvent(MotionEvent e)
         {

@@ -59,9 +59,9 @@ namespace Android.Views
 
         public int MeasuredHeight { get; private set; }
 
-        public int ScrollX { get; set; }
+        public int ScrollX { get; internal set; }
 
-        public int ScrollY { get; set; }
+        internal int ScrollY { get; set; }
 
         public float ScaleX { get; set; } = 1f;
 
@@ -70,8 +70,6 @@ namespace Android.Views
         public float TranslationX { get; set; }
 
         public float TranslationY { get; set; }
-
-        public float Alpha { get; set; } = 1f;
 
         public float Elevation { get; set; }
 
@@ -139,8 +137,6 @@ namespace Android.Views
             LayoutRequested = true;
         }
 
-        public bool IsLayoutRequested => LayoutRequested;
-
         internal bool LayoutRequested { get; set; }
 
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
@@ -192,9 +188,9 @@ namespace Android.Views
 
         public virtual bool Selected { get; set; }
 
-        public bool Clickable { get; set; }
+        internal bool Clickable { get; set; }
 
-        public bool LongClickable { get; set; }
+        internal bool LongClickable { get; set; }
 
         public bool VerticalScrollBarEnabled { get; set; } = true;
 
@@ -322,9 +318,7 @@ namespace Android.Views
 
         public event EventHandler<KeyEventArgs> KeyPress;
 
-        public event EventHandler<TouchEventArgs> Touch;
-
-        public bool HasOnClickListeners => onClickListener != null || click != null;
+        internal bool HasOnClickListeners => onClickListener != null || click != null;
 
         public virtual bool PerformClick()
         {
@@ -351,15 +345,6 @@ namespace Android.Views
             if (Enabled && onTouchListener != null && onTouchListener.OnTouch(this, e))
             {
                 return true;
-            }
-            if (Touch != null)
-            {
-                var args = new TouchEventArgs(true, e);
-                Touch(this, args);
-                if (args.Handled)
-                {
-                    return true;
-                }
             }
             return OnTouchEvent(e);
         }
@@ -427,7 +412,7 @@ namespace Android.Views
 
         public bool StartDragAndDrop(ClipData data, DragShadowBuilder shadowBuilder, Java.Lang.Object myLocalState, int flags)
         {
-            StandIn.Layouts.CurrentDrag = new DragEvent(DragAction.Started, 0, 0, myLocalState, data);
+            StandIn.Layouts.CurrentDrag = new DragEvent(DragAction.Started, myLocalState, data);
             return true;
         }
 
@@ -554,19 +539,6 @@ namespace Android.Views
             public bool Handled { get; set; }
 
             public KeyEvent Event { get; }
-        }
-
-        public class TouchEventArgs : EventArgs
-        {
-            public TouchEventArgs(bool handled, MotionEvent e)
-            {
-                Handled = handled;
-                Event = e;
-            }
-
-            public bool Handled { get; set; }
-
-            public MotionEvent Event { get; }
         }
     }
 }

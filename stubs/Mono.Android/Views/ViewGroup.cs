@@ -21,17 +21,12 @@ namespace Android.Views
             return index >= 0 && index < children.Count ? children[index] : null;
         }
 
-        public int IndexOfChild(View child)
+        internal int IndexOfChild(View child)
         {
             return children.IndexOf(child);
         }
 
         public virtual void AddView(View child)
-        {
-            AddView(child, -1);
-        }
-
-        public virtual void AddView(View child, int index)
         {
             if (child.Parent != null)
             {
@@ -41,26 +36,13 @@ namespace Android.Views
             {
                 child.LayoutParameters = new LayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);
             }
-            if (index < 0 || index > children.Count)
-            {
-                children.Add(child);
-            }
-            else
-            {
-                children.Insert(index, child);
-            }
+            children.Add(child);
             child.Parent = this;
             if (IsAttachedToWindow)
             {
                 child.DispatchAttachedToWindow();
             }
             RequestLayout();
-        }
-
-        public virtual void AddView(View child, LayoutParams @params)
-        {
-            child.LayoutParameters = @params;
-            AddView(child, -1);
         }
 
         public virtual void RemoveView(View view)
@@ -76,7 +58,7 @@ namespace Android.Views
             }
         }
 
-        public virtual void RemoveAllViews()
+        internal void RemoveAllViews()
         {
             foreach (var child in children.ToArray())
             {
@@ -106,26 +88,18 @@ namespace Android.Views
             Parent?.RequestDisallowInterceptTouchEvent(disallowIntercept);
         }
 
-        public virtual bool OnInterceptTouchEvent(MotionEvent ev)
-        {
-            return false;
-        }
-
         public override bool DispatchTouchEvent(MotionEvent e)
         {
-            if (DisallowIntercept || !OnInterceptTouchEvent(e))
+            for (var i = children.Count - 1; i >= 0; i--)
             {
-                for (var i = children.Count - 1; i >= 0; i--)
+                var child = children[i];
+                if (child.Visibility == ViewStates.Visible && e.GetX() >= child.Left && e.GetX() < child.Right
+                    && e.GetY() >= child.Top && e.GetY() < child.Bottom)
                 {
-                    var child = children[i];
-                    if (child.Visibility == ViewStates.Visible && e.GetX() >= child.Left && e.GetX() < child.Right
-                        && e.GetY() >= child.Top && e.GetY() < child.Bottom)
+                    var local = e.OffsetCopy(ScrollX - child.Left, ScrollY - child.Top);
+                    if (child.DispatchTouchEvent(local))
                     {
-                        var local = e.OffsetCopy(ScrollX - child.Left, ScrollY - child.Top);
-                        if (child.DispatchTouchEvent(local))
-                        {
-                            return true;
-                        }
+                        return true;
                     }
                 }
             }
@@ -137,7 +111,7 @@ namespace Android.Views
         }
 
         // The measure spec for a child of the given layout size (MatchParent, WrapContent or pixels) under the parent's spec.
-        public static int GetChildMeasureSpec(int spec, int padding, int childDimension)
+        internal static int GetChildMeasureSpec(int spec, int padding, int childDimension)
         {
             var mode = MeasureSpec.GetMode(spec);
             var size = System.Math.Max(0, MeasureSpec.GetSize(spec) - padding);
@@ -152,7 +126,7 @@ namespace Android.Views
             return MeasureSpec.MakeMeasureSpec(size, childDimension == LayoutParams.MatchParent ? mode : MeasureSpecMode.AtMost);
         }
 
-        protected void MeasureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec)
+        private protected void MeasureChild(View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec)
         {
             var lp = child.LayoutParameters ?? new LayoutParams(LayoutParams.WrapContent, LayoutParams.WrapContent);
             child.Measure(GetChildMeasureSpec(parentWidthMeasureSpec, PaddingLeft + PaddingRight, lp.Width),
@@ -160,7 +134,7 @@ namespace Android.Views
         }
 
         // The size a group takes for content of the given size under its spec.
-        protected static int ResolveSize(int size, int measureSpec)
+        private protected static int ResolveSize(int size, int measureSpec)
         {
             switch (MeasureSpec.GetMode(measureSpec))
             {
@@ -177,7 +151,7 @@ namespace Android.Views
         {
             var width = 0;
             var height = 0;
-            foreach (var child in children)
+            foreach (var child in children.ToArray())
             {
                 if (child.Visibility == ViewStates.Gone)
                 {
@@ -196,7 +170,7 @@ namespace Android.Views
         protected override void OnLayout(bool changed, int l, int t, int r, int b)
         {
             var y = PaddingTop;
-            foreach (var child in children)
+            foreach (var child in children.ToArray())
             {
                 if (child.Visibility == ViewStates.Gone)
                 {
@@ -210,7 +184,7 @@ namespace Android.Views
         public override void Draw(Android.Graphics.Canvas canvas)
         {
             base.Draw(canvas);
-            foreach (var child in children)
+            foreach (var child in children.ToArray())
             {
                 if (child.Visibility == ViewStates.Visible)
                 {
@@ -222,17 +196,24 @@ namespace Android.Views
         internal override void DispatchAttachedToWindow()
         {
             base.DispatchAttachedToWindow();
-            foreach (var child in children)
+            // The callbacks may change the children (as a page renderer swapping its page does): walk a copy, as Android does.
+            foreach (var child in children.ToArray())
             {
-                child.DispatchAttachedToWindow();
+                if (child.Parent == this && !child.IsAttachedToWindow)
+                {
+                    child.DispatchAttachedToWindow();
+                }
             }
         }
 
         internal override void DispatchDetachedFromWindow()
         {
-            foreach (var child in children)
+            foreach (var child in children.ToArray())
             {
-                child.DispatchDetachedFromWindow();
+                if (child.Parent == this && child.IsAttachedToWindow)
+                {
+                    child.DispatchDetachedFromWindow();
+                }
             }
             base.DispatchDetachedFromWindow();
         }
@@ -268,7 +249,6 @@ namespace Android.Views
         public class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)

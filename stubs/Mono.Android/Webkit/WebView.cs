@@ -1,5 +1,5 @@
 // Stand-in for Android.Webkit (Mono.Android): a web view that keeps its settings and what it was asked to show
-// (URL or inline content) without rendering it. Loading reports OnPageStarted/OnPageFinished to its client; a link
+// (URL or inline content) without rendering it, and prints it. A link
 // the user follows (StandIn.Layouts.FollowLink) first asks the client's ShouldOverrideUrlLoading, and a certificate
 // error (StandIn.Layouts.RaiseSslError) goes to OnReceivedSslError, whose handler decides whether loading proceeds.
 using System.Collections.Generic;
@@ -31,8 +31,6 @@ namespace Android.Webkit
             this.client = client ?? new WebViewClient();
         }
 
-        public WebViewClient WebViewClient => client;
-
         public void LoadUrl(string url)
         {
             Load(url, 0);
@@ -43,18 +41,11 @@ namespace Android.Webkit
             Load(baseUrl ?? "about:blank", data?.Length ?? 0);
         }
 
-        public void LoadData(string data, string mimeType, string encoding)
-        {
-            Load("data:" + mimeType, data?.Length ?? 0);
-        }
-
         void Load(string url, int contentLength)
         {
             Url = url;
             ContentLength = contentLength;
             StandIn.Device.Print("web page: " + url + (contentLength > 0 ? " (" + contentLength + " characters of content)" : string.Empty));
-            client.OnPageStarted(this, url, null);
-            client.OnPageFinished(this, url);
         }
 
         // A link the user follows in the page.
@@ -88,8 +79,6 @@ namespace Android.Webkit
             resultCallback?.OnReceiveValue(null);
         }
 
-        public bool CanGoBack() => false;
-
         internal override void DescribeState(List<string> state)
         {
             if (Url != null)
@@ -118,13 +107,9 @@ namespace Android.Webkit
 
         public bool AllowFileAccessFromFileURLs { get; set; }
 
-        public bool AllowFileAccess { get; set; } = true;
-
         public bool JavaScriptEnabled { get; set; }
 
         public bool UseWideViewPort { get; set; }
-
-        public bool LoadWithOverviewMode { get; set; }
 
         public bool BuiltInZoomControls { get; set; }
 
@@ -150,14 +135,6 @@ namespace Android.Webkit
             return false;
         }
 
-        public virtual void OnPageStarted(WebView view, string url, Bitmap favicon)
-        {
-        }
-
-        public virtual void OnPageFinished(WebView view, string url)
-        {
-        }
-
         public virtual void OnReceivedSslError(WebView view, SslErrorHandler handler, SslError error)
         {
             handler.Cancel();
@@ -167,10 +144,6 @@ namespace Android.Webkit
     public interface IWebResourceRequest
     {
         Android.Net.Uri Url { get; }
-
-        bool IsForMainFrame { get; }
-
-        string Method { get; }
     }
 
     sealed class WebResourceRequest : Java.Lang.Object, IWebResourceRequest
@@ -181,10 +154,6 @@ namespace Android.Webkit
         }
 
         public Android.Net.Uri Url { get; }
-
-        public bool IsForMainFrame => true;
-
-        public string Method => "GET";
     }
 
     public class SslErrorHandler : Java.Lang.Object

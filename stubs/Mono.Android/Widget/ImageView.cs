@@ -21,16 +21,6 @@ namespace Android.Widget
             Drawable = drawable;
         }
 
-        public void SetImageResource(int resId)
-        {
-            Drawable = new StandIn.ResourceDrawable(resId);
-        }
-
-        public void SetImageBitmap(Bitmap bm)
-        {
-            Drawable = new BitmapDrawable(Resources, bm);
-        }
-
         protected override void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
         {
             SetMeasuredDimension(GetDefaultSize(System.Math.Max(Drawable?.IntrinsicWidth ?? 0, 0), widthMeasureSpec),

@@ -88,13 +88,6 @@ namespace Android.Widget
             }
         }
 
-        public virtual void NotifyDataSetInvalidated()
-        {
-            foreach (var observer in observers.ToArray())
-            {
-                observer.OnInvalidated();
-            }
-        }
     }
 
     [Android.Runtime.Register("android/widget/AdapterView", DoNotGenerateAcw = true)]
@@ -106,52 +99,28 @@ namespace Android.Widget
 
         public IOnItemLongClickListener OnItemLongClickListener { get; set; }
 
-        public IOnItemClickListener OnItemClickListener { get; set; }
-
         public event EventHandler<ItemClickEventArgs> ItemClick;
 
-        public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
-
-        public bool PerformItemClick(View view, int position, long id)
+        // A user's tap on the row at position.
+        internal bool PerformItemClick(View view, int position, long id)
         {
-            var handled = false;
-            if (OnItemClickListener != null)
+            if (ItemClick == null)
             {
-                OnItemClickListener.OnItemClick(this, view, position, id);
-                handled = true;
+                return false;
             }
-            if (ItemClick != null)
-            {
-                ItemClick(this, new ItemClickEventArgs(this, view, position, id));
-                handled = true;
-            }
-            return handled;
+            ItemClick(this, new ItemClickEventArgs(this, view, position, id));
+            return true;
         }
 
         // A user's long press on the row at position.
         internal bool PerformItemLongClick(View view, int position, long id)
         {
-            if (OnItemLongClickListener != null)
-            {
-                return OnItemLongClickListener.OnItemLongClick(this, view, position, id);
-            }
-            if (ItemLongClick != null)
-            {
-                var args = new ItemLongClickEventArgs(true, this, view, position, id);
-                ItemLongClick(this, args);
-                return args.Handled;
-            }
-            return false;
+            return OnItemLongClickListener != null && OnItemLongClickListener.OnItemLongClick(this, view, position, id);
         }
 
         public interface IOnItemLongClickListener
         {
             bool OnItemLongClick(AdapterView parent, View view, int position, long id);
-        }
-
-        public interface IOnItemClickListener
-        {
-            void OnItemClick(AdapterView parent, View view, int position, long id);
         }
 
         public class ItemClickEventArgs : EventArgs
@@ -172,28 +141,6 @@ namespace Android.Widget
 
             public long Id { get; }
         }
-
-        public class ItemLongClickEventArgs : EventArgs
-        {
-            public ItemLongClickEventArgs(bool handled, AdapterView parent, View view, int position, long id)
-            {
-                Handled = handled;
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
-
-            public bool Handled { get; set; }
-
-            public AdapterView Parent { get; }
-
-            public View View { get; }
-
-            public int Position { get; }
-
-            public long Id { get; }
-        }
     }
 
     [Android.Runtime.Register("android/widget/AbsListView", DoNotGenerateAcw = true)]
@@ -205,7 +152,7 @@ namespace Android.Widget
         {
         }
 
-        public int FirstVisiblePosition { get; private set; }
+        internal int FirstVisiblePosition { get; private set; }
 
         public void SetOnScrollListener(IOnScrollListener l)
         {
@@ -214,8 +161,8 @@ namespace Android.Widget
 
         internal abstract int ItemCount { get; }
 
-        // A fling that brings position to the top: the listener hears Fling, the scroll and Idle.
-        public void SmoothScrollToPosition(int position)
+        // A user's fling that brings position to the top: the listener hears Fling, the scroll and Idle.
+        internal void FlingTo(int position)
         {
             scrollListener?.OnScrollStateChanged(this, ScrollState.Fling);
             FirstVisiblePosition = Math.Max(0, Math.Min(position, ItemCount - 1));
@@ -271,8 +218,6 @@ namespace Android.Widget
         internal override int ItemCount => adapter?.Count ?? 0;
 
         public int HeaderViewsCount => 0;
-
-        public int FooterViewsCount => 0;
 
         public int DividerHeight { get; set; } = 1;
 
@@ -342,10 +287,6 @@ namespace Android.Widget
                 listView.RequestLayout();
             }
 
-            public override void OnInvalidated()
-            {
-                listView.RequestLayout();
-            }
         }
     }
 }

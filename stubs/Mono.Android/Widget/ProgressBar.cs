@@ -21,8 +21,6 @@ namespace Android.Widget
 
         public int Max { get; set; } = 100;
 
-        public int Min { get; set; }
-
         public virtual int Progress
         {
             get => progress;
@@ -31,7 +29,7 @@ namespace Android.Widget
 
         internal virtual void SetProgressInternal(int value, bool fromUser)
         {
-            progress = Math.Min(Math.Max(value, Min), Max);
+            progress = Math.Min(Math.Max(value, 0), Max);
         }
 
         public Drawable ProgressDrawable { get; set; } = new StandIn.SystemDrawable("progress_horizontal");
@@ -91,22 +89,11 @@ namespace Android.Widget
     [Android.Runtime.Register("android/widget/SeekBar", DoNotGenerateAcw = true)]
     public class SeekBar : AbsSeekBar
     {
-        IOnSeekBarChangeListener listener;
-
         public SeekBar(Context context) : base(context)
         {
         }
 
-        public void SetOnSeekBarChangeListener(IOnSeekBarChangeListener l)
-        {
-            listener = l;
-        }
-
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
-
-        public event EventHandler<StartTrackingTouchEventArgs> StartTrackingTouch;
-
-        public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
 
         internal override void SetProgressInternal(int value, bool fromUser)
         {
@@ -114,28 +101,14 @@ namespace Android.Widget
             base.SetProgressInternal(value, fromUser);
             if (old != Progress)
             {
-                listener?.OnProgressChanged(this, Progress, fromUser);
                 ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, Progress, fromUser));
             }
         }
 
-        // A user's drag of the thumb to value: start tracking, progress change, stop tracking.
+        // A user's drag of the thumb to value.
         internal void DragTo(int value)
         {
-            listener?.OnStartTrackingTouch(this);
-            StartTrackingTouch?.Invoke(this, new StartTrackingTouchEventArgs(this));
             SetProgressInternal(value, true);
-            listener?.OnStopTrackingTouch(this);
-            StopTrackingTouch?.Invoke(this, new StopTrackingTouchEventArgs(this));
-        }
-
-        public interface IOnSeekBarChangeListener
-        {
-            void OnProgressChanged(SeekBar seekBar, int progress, bool fromUser);
-
-            void OnStartTrackingTouch(SeekBar seekBar);
-
-            void OnStopTrackingTouch(SeekBar seekBar);
         }
 
         public class ProgressChangedEventArgs : EventArgs
@@ -152,26 +125,6 @@ namespace Android.Widget
             public int Progress { get; }
 
             public bool FromUser { get; }
-        }
-
-        public class StartTrackingTouchEventArgs : EventArgs
-        {
-            public StartTrackingTouchEventArgs(SeekBar seekBar)
-            {
-                SeekBar = seekBar;
-            }
-
-            public SeekBar SeekBar { get; }
-        }
-
-        public class StopTrackingTouchEventArgs : EventArgs
-        {
-            public StopTrackingTouchEventArgs(SeekBar seekBar)
-            {
-                SeekBar = seekBar;
-            }
-
-            public SeekBar SeekBar { get; }
         }
     }
 }

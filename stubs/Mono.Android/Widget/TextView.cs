@@ -103,11 +103,6 @@ namespace Android.Widget
             Lines = lines;
         }
 
-        public void SetMaxLines(int maxLines)
-        {
-            Lines = maxLines;
-        }
-
         public TextUtils.TruncateAt Ellipsize { get; set; }
 
         public float LetterSpacing { get; set; }
@@ -296,10 +291,6 @@ namespace Android.Widget
             string Name { get; }
 
             public static BufferType Normal { get; } = new BufferType("NORMAL");
-
-            public static BufferType Spannable { get; } = new BufferType("SPANNABLE");
-
-            public static BufferType Editable { get; } = new BufferType("EDITABLE");
 
             public override string ToString() => Name;
         }

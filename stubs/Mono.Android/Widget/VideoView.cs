@@ -24,10 +24,6 @@ namespace Android.Widget
             Player = player;
         }
 
-        public void SetAnchorView(View view)
-        {
-        }
-
         public interface IMediaPlayerControl
         {
             int AudioSessionId { get; }

@@ -70,6 +70,7 @@ namespace AlreRel.Mobile.Droid.Services.AudioRecording
                     int resourceId = AudioFilePath.GetResourceIdFromFilePath();
 
                     mediaPlayer = MediaPlayer.Create(Android.App.Application.Context, resourceId);
+                    mediaPlayer.Completion += (MediaPlayer_Completion);
                     mediaPlayer.Looping = loop;
                     mediaPlayer.Start();
                 }

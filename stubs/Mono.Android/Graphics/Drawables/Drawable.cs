@@ -9,11 +9,6 @@ namespace Android.Graphics.Drawables
     {
         public Rect Bounds { get; set; } = new Rect();
 
-        public void SetBounds(int left, int top, int right, int bottom)
-        {
-            Bounds = new Rect(left, top, right, bottom);
-        }
-
         public virtual int IntrinsicWidth => -1;
 
         public virtual int IntrinsicHeight => -1;
@@ -28,11 +23,6 @@ namespace Android.Graphics.Drawables
         public void SetColorFilter(ColorFilter colorFilter)
         {
             Filter = colorFilter;
-        }
-
-        public void ClearColorFilter()
-        {
-            Filter = null;
         }
 
         public abstract void Draw(Canvas canvas);
@@ -52,7 +42,7 @@ namespace Android.Graphics.Drawables
             Color = color;
         }
 
-        public Color Color { get; set; }
+        public Color Color { get; }
 
         public override void Draw(Canvas canvas)
         {
@@ -76,7 +66,7 @@ namespace Android.Graphics.Drawables
 
         internal Orientation GradientOrientation { get; } = Orientation.TopBottom;
 
-        internal int[] Colors { get; private set; }
+        internal int[] Colors { get; }
 
         internal ShapeType Shape { get; private set; }
 
@@ -87,16 +77,6 @@ namespace Android.Graphics.Drawables
         internal int StrokeWidth { get; private set; }
 
         internal Color StrokeColor { get; private set; }
-
-        public void SetColors(int[] colors)
-        {
-            Colors = colors;
-        }
-
-        public void SetColor(int argb)
-        {
-            Colors = new[] { argb, argb };
-        }
 
         public void SetShape(ShapeType shape)
         {
@@ -131,7 +111,7 @@ namespace Android.Graphics.Drawables
         internal override string DescribeContent()
         {
             var text = "gradient(" + GradientOrientation;
-            if (Colors != null)
+            if (Colors != null && Colors.Length > 0)
             {
                 text += " " + string.Join(">", Colors.Select(c => new Color(c).ToString()));
             }

@@ -23,15 +23,12 @@ namespace Android.Support.V4.View
 
         public int OffscreenPageLimit { get; set; } = 1;
 
-        public int CurrentItem
+        // A user's swipe to the page at item.
+        internal void SwipeTo(int item)
         {
-            get => currentItem;
-            set
-            {
-                currentItem = System.Math.Max(0, System.Math.Min(value, ChildCount - 1));
-                ScrollX = currentItem * MeasuredWidth;
-                TransformPages();
-            }
+            currentItem = System.Math.Max(0, System.Math.Min(item, ChildCount - 1));
+            ScrollX = currentItem * MeasuredWidth;
+            TransformPages();
         }
 
         public void SetPageTransformer(bool reverseDrawingOrder, IPageTransformer transformer)
