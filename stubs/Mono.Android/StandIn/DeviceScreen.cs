@@ -129,7 +129,8 @@ namespace StandIn
 
                 foreach (var dialog in Dialogs)
                 {
-                    text.AppendLine("dialog " + dialog.Describe());
+                    var dialogWindow = Layouts.DescribeWindow(dialog.Window);
+                    text.AppendLine("dialog " + dialog.Describe() + (dialogWindow.Length == 0 ? string.Empty : " " + dialogWindow));
                     foreach (var line in Layouts.Describe(dialog.Window.DecorView))
                     {
                         text.AppendLine("  " + line);
