@@ -25,7 +25,7 @@ namespace AlreRel.Mobile.Controls
             BindableProperty.Create(nameof(FontSize), typeof(float), typeof(CircularProgress), 14f);
 
         public static readonly BindableProperty FontNameProperty =
-            BindableProperty.Create(nameof(FontName), typeof(string), typeof(CircularProgress), null);
+            BindableProperty.Create(nameof(FontName), typeof(string), typeof(CircularProgress), "Lato-Regular.ttf#Lato");
 
         public static readonly BindableProperty ShowThumbProperty =
             BindableProperty.Create(nameof(ShowThumb), typeof(bool), typeof(CircularProgress), false);

@@ -25,7 +25,7 @@ namespace AlreRel.Mobile.Controls
             BindableProperty.Create(nameof(SecondButtonTitle), typeof(string), typeof(ExtendedLabelPicker), null);
 
         public static readonly BindableProperty FontNameProperty =
-            BindableProperty.Create(nameof(FontName), typeof(string), typeof(ExtendedLabelPicker), null);
+            BindableProperty.Create(nameof(FontName), typeof(string), typeof(ExtendedLabelPicker), "Lato-Regular.ttf#Lato");
 
         public static readonly BindableProperty DividerColorProperty =
             BindableProperty.Create(nameof(DividerColor), typeof(Color), typeof(ExtendedLabelPicker), Color.Default);

@@ -7,6 +7,11 @@ namespace AlreRel.Mobile.Controls
         public static readonly BindableProperty HasBorderProperty =
             BindableProperty.Create(nameof(HasBorder), typeof(bool), typeof(ExtendedTimePicker), true);
 
+        public ExtendedTimePicker()
+        {
+            FontFamily = "Lato-Regular.ttf#Lato";
+        }
+
         /// <summary>
         /// The font size as the platform's text size takes it.
         /// </summary>

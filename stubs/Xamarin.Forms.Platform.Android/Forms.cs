@@ -29,7 +29,9 @@ namespace Xamarin.Forms
             Device.PlatformServices = new AndroidPlatformServices();
             Device.Info = new AndroidDeviceInfo();
             Device.SetIdiom(TargetIdiom.Phone);
-            Device.SetFlowDirection(FlowDirection.LeftToRight);
+            // As the configuration's layout direction: right to left for a language written so (the app's Arabic).
+            var language = activity.Resources?.Configuration?.Locale?.Language;
+            Device.SetFlowDirection(language == "ar" || language == "fa" || language == "he" || language == "iw" || language == "ur" ? FlowDirection.RightToLeft : FlowDirection.LeftToRight);
             // The registrations and the alert subscription hold for the process.
             if (isInitialized)
                 return;

@@ -528,6 +528,23 @@ namespace StandIn
             return handled;
         }
 
+        // Pinches a view round (x, y): two fingers down startSpan apart, moved apart (or together) to endSpan in steps, up.
+        public static bool Pinch(View view, float x, float y, float startSpan, float endSpan)
+        {
+            var time = Environment.TickCount64;
+            MotionEvent Fingers(MotionEventActions action, float span) => MotionEvent.Obtain(time += 20, action, x - span / 2, y, x + span / 2, y);
+            var handled = view.DispatchTouchEvent(Touch(time, time, MotionEventActions.Down, x - startSpan / 2, y));
+            handled |= view.DispatchTouchEvent(Fingers(MotionEventActions.PointerDown, startSpan));
+            const int steps = 5;
+            for (var i = 1; i <= steps; i++)
+            {
+                view.DispatchTouchEvent(Fingers(MotionEventActions.Move, startSpan + (endSpan - startSpan) * i / steps));
+            }
+            handled |= view.DispatchTouchEvent(Fingers(MotionEventActions.PointerUp, endSpan));
+            handled |= view.DispatchTouchEvent(Touch(time, time + 20, MotionEventActions.Up, x - endSpan / 2, y));
+            return handled;
+        }
+
         static MotionEvent Touch(long downTime, long eventTime, MotionEventActions action, float x, float y)
         {
             return MotionEvent.Obtain(downTime, eventTime, action, x, y, MetaKeyStates.None);

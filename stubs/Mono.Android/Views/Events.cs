@@ -6,7 +6,7 @@ namespace Android.Views
 {
     public sealed class MotionEvent : Java.Lang.Object
     {
-        float x, y, rawX, rawY;
+        float x, y, rawX, rawY, x2, y2;
 
         MotionEvent()
         {
@@ -15,6 +15,12 @@ namespace Android.Views
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState)
         {
             return new MotionEvent { EventTime = eventTime, Action = action, x = x, y = y, rawX = x, rawY = y };
+        }
+
+        // A two-pointer event (a pinch): the first pointer at (x, y), the second at (x2, y2).
+        internal static MotionEvent Obtain(long eventTime, MotionEventActions action, float x, float y, float x2, float y2)
+        {
+            return new MotionEvent { EventTime = eventTime, Action = action, x = x, y = y, rawX = x, rawY = y, x2 = x2, y2 = y2, PointerCount = 2 };
         }
 
         internal static MotionEvent Obtain(MotionEvent other)
@@ -32,6 +38,12 @@ namespace Android.Views
 
         public float GetY() => y;
 
+        public int PointerCount { get; private set; } = 1;
+
+        public float GetX(int pointerIndex) => pointerIndex == 0 ? x : x2;
+
+        public float GetY(int pointerIndex) => pointerIndex == 0 ? y : y2;
+
         public float RawX => rawX;
 
         public float RawY => rawY;
@@ -40,6 +52,8 @@ namespace Android.Views
         {
             x += deltaX;
             y += deltaY;
+            x2 += deltaX;
+            y2 += deltaY;
         }
 
         internal MotionEvent OffsetCopy(float deltaX, float deltaY)

@@ -1,6 +1,6 @@
 // Stand-in for Android.Views.GestureDetector, ScaleGestureDetector and ViewConfiguration (Mono.Android): the detectors
 // work on the single-pointer MotionEvents that the host dispatches (down, move, up → OnDown, OnScroll, OnFling,
-// OnSingleTapUp); a pinch needs two pointers, which the host cannot deliver, so the scale detector only reports factor 1.
+// OnSingleTapUp); the scale detector follows the span between the two pointers of a pinch (StandIn.Layouts.Pinch).
 using System;
 using Android.Content;
 
@@ -127,14 +127,50 @@ namespace Android.Views
 
     public class ScaleGestureDetector : Java.Lang.Object
     {
+        readonly IOnScaleGestureListener listener;
+        float previousSpan;
+        float currentSpan;
+        bool inProgress;
+
         public ScaleGestureDetector(Context context, IOnScaleGestureListener listener)
         {
+            this.listener = listener;
         }
 
-        public float ScaleFactor => 1f;
+        // The span now over the span when the listener last took a scale step (OnScale answered true), or at the begin.
+        public float ScaleFactor => previousSpan > 0 ? currentSpan / previousSpan : 1f;
 
         public bool OnTouchEvent(MotionEvent e)
         {
+            if (e.PointerCount < 2)
+            {
+                return true;
+            }
+            var span = (float)Math.Sqrt(Math.Pow(e.GetX(1) - e.GetX(0), 2) + Math.Pow(e.GetY(1) - e.GetY(0), 2));
+            switch (e.ActionMasked)
+            {
+                case MotionEventActions.PointerDown:
+                    previousSpan = currentSpan = span;
+                    inProgress = listener.OnScaleBegin(this);
+                    break;
+                case MotionEventActions.Move:
+                    if (inProgress)
+                    {
+                        currentSpan = span;
+                        if (listener.OnScale(this))
+                        {
+                            previousSpan = currentSpan;
+                        }
+                    }
+                    break;
+                case MotionEventActions.PointerUp:
+                    if (inProgress)
+                    {
+                        inProgress = false;
+                        listener.OnScaleEnd(this);
+                    }
+                    break;
+            }
             return true;
         }
 
