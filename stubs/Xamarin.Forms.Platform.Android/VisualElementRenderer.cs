@@ -1,11 +1,12 @@
 /*
  * Stand-in for VisualElementRenderer<TElement> of Xamarin.Forms' Android platform: a view group that shows an element;
  * SetElement raises OnElementChanged, forwards the element's property changes to OnElementPropertyChanged, attaches
- * the element's effects and holds the renderers of its children. A root renderer lays its element out on the
+ * the element's effects, holds the renderers of its children and sends taps to its tap gesture recognizers. A root renderer lays its element out on the
  * screen's size (Xamarin.Forms units are dp).
  */
 using System;
 using System.ComponentModel;
+using System.Linq;
 using Android.Content;
 using Android.Views;
 using Xamarin.Forms.Internals;
@@ -101,6 +102,21 @@ namespace Xamarin.Forms.Platform.Android
             if (Element != null && !(Parent is IVisualElementRenderer) && !(Element.Parent is VisualElement))
                 Element.Layout(new Rectangle(0, 0, Context.FromPixels(r - l), Context.FromPixels(b - t)));
             packager?.LayoutChildren();
+        }
+
+        // A touch that ends on the element's view is a tap for its tap gesture recognizers (Xamarin.Forms' gesture handling).
+        public override bool OnTouchEvent(MotionEvent e)
+        {
+            if (!(Element is View view) || !view.GestureRecognizers.OfType<TapGestureRecognizer>().Any())
+                return base.OnTouchEvent(e);
+
+            if (e.ActionMasked == MotionEventActions.Up)
+            {
+                foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
+                    tap.SendTapped(view);
+            }
+
+            return true;
         }
 
         void IEffectControlProvider.RegisterEffect(Effect effect)
