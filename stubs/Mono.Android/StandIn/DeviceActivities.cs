@@ -30,6 +30,7 @@ namespace StandIn
             public bool Translucent;
             public bool NoHistory;
             public bool Finishing;
+            public bool FinishCalled;
         }
 
         // The back stack, top last; changed on the main thread only.
@@ -228,7 +229,7 @@ namespace StandIn
             Screen existing;
             lock (screens)
             {
-                existing = screens.LastOrDefault(screen => screen.Activity?.GetType() == type && !screen.Finishing);
+                existing = screens.LastOrDefault(screen => screen.Activity?.GetType() == type && !screen.Finishing && !screen.FinishCalled);
             }
 
             if (existing != null && (intent.Flags & ActivityFlags.ClearTop) != 0)
@@ -416,6 +417,12 @@ namespace StandIn
         // Activity.finish: it is taken off the stack, the screen below comes back, then it stops and is destroyed.
         internal static void FinishActivity(Activity activity)
         {
+            // As on Android, finish() marks the activity finishing at once: a start that comes before it is destroyed makes a new one.
+            lock (screens)
+            {
+                screens.Where(s => s.Activity == activity).ToList().ForEach(s => s.FinishCalled = true);
+            }
+
             Post(() =>
             {
                 Screen screen;
