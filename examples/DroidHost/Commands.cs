@@ -29,6 +29,7 @@ namespace DroidHost
             ("location", "<latitude> <longitude> | on | off   the device gets a location fix, or location is turned on or off", GeoCommands.Location),
             ("geofence", "[enter <id,...> | add <id> <latitude> <longitude> <radius> [hours]]   fire a geofence transition, add a fence through the app, or list the fences", GeoCommands.Geofence),
             ("key", "back | home   the user presses Back or Home", GeoCommands.Key),
+            ("render", "<Control> [Property=value ...]   render an app control natively in the running app and print it (see RenderCommands.cs); set <Property=value ...> changes it, do <action> acts on it", RenderCommands.Render), ("set", "[cellN.]Property=value ...", RenderCommands.Set), ("do", "<action> [args]", RenderCommands.Do),
         };
 
         public static void PrintUsage()

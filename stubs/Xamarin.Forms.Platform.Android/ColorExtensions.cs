@@ -39,7 +39,12 @@ namespace Xamarin.Forms.Platform.Android
         public static Drawable GetDrawable(Context context, string name)
         {
             var drawable = new StandIn.ResourceDrawable(Path.GetFileNameWithoutExtension(name));
-            return drawable.Id > 0 ? drawable : null;
+            if (drawable.Id <= 0)
+                return null;
+
+            // A bitmap file gives a bitmap drawable, as on Android; an XML drawable stays a resource drawable.
+            var file = StandIn.Layouts.FindResourceFile("drawable", drawable.Name);
+            return file != null && !file.EndsWith(".xml") ? new BitmapDrawable(context.Resources, BitmapFactory.DecodeResource(context.Resources, drawable.Id)) : drawable;
         }
     }
 }

@@ -1,6 +1,7 @@
 /*
  * Stand-in for ViewRenderer<TView, TNativeView> and ViewRenderer of Xamarin.Forms' Android platform: a renderer that
- * shows its element through one native control (SetNativeControl), sized by the control when Xamarin.Forms measures.
+ * shows its element through one native control (SetNativeControl), sized by the control when Xamarin.Forms measures;
+ * the renderers of the element's children are its children beside the control.
  */
 using Android.Content;
 using Android.Views;
@@ -15,8 +16,6 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         public TNativeView Control { get; private set; }
-
-        internal override bool AutoPackage => false;
 
         internal override AView EffectControl => (AView)Control ?? this;
 

@@ -72,6 +72,15 @@ namespace Xamarin.Forms.Platform.Android
                 UpdateBackgroundColor();
             else if (e.PropertyName == VisualElement.IsVisibleProperty.PropertyName)
                 UpdateVisibility();
+            else if (e.PropertyName == VisualElement.TranslationXProperty.PropertyName || e.PropertyName == VisualElement.TranslationYProperty.PropertyName)
+                UpdateTranslation();
+        }
+
+        // Xamarin.Forms' translation (dp) moves the native view (pixels), as its element tracker does.
+        void UpdateTranslation()
+        {
+            TranslationX = Context.ToPixels(Element.TranslationX);
+            TranslationY = Context.ToPixels(Element.TranslationY);
         }
 
         void OnElementPropertyChangedHandler(object sender, PropertyChangedEventArgs e)

@@ -582,6 +582,13 @@ namespace StandIn
             picker.ScrollToValue(value);
         }
 
+        // Turns a picker that has no id (a control's own wheel) to value.
+        public static void Pick(NumberPicker picker, int value)
+        {
+            Device.Print("pick: " + value);
+            picker.ScrollToValue(value);
+        }
+
         public static void DragSeekBar(SeekBar seekBar, int progress)
         {
             seekBar.DragTo(progress);

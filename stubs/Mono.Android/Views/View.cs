@@ -445,6 +445,10 @@ namespace Android.Views
             {
                 state.Add("background=" + Background.Describe());
             }
+            if (BackgroundTintList != null)
+            {
+                state.Add("backgroundTint=" + new Android.Graphics.Color(BackgroundTintList.DefaultColor));
+            }
             if (padding[0] != 0 || padding[1] != 0 || padding[2] != 0 || padding[3] != 0)
             {
                 state.Add("padding=" + string.Join(",", padding));

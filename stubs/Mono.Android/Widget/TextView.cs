@@ -340,6 +340,7 @@ namespace Android.Widget
 
         protected CompoundButton(Context context) : base(context)
         {
+            Clickable = true;
         }
 
         public bool Checked

@@ -120,7 +120,7 @@ namespace AlreRel.Mobile.Droid.Renderers.ReorderableTableViewCell
             _translatedItems.Clear();
 
             var orderable = element.ItemsSource as IOrderable;
-            orderable?.ChangeOrdinal(dragItem.OriginalIndex - 1, dragItem.Index - 1);
+            orderable?.ChangeOrdinal(dragItem.OriginalIndex, dragItem.Index);
 
             if (element.InputTransparent)
                 element.InputTransparent = false;
