@@ -2,7 +2,6 @@ namespace AlreRel.Mobile.Enums
 {
     public enum DeviceOS
     {
-        Android,
-        iOS
+        Android
     }
 }

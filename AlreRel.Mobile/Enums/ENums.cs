@@ -7,7 +7,6 @@ namespace AlreRel.Mobile.Enums
         /// </summary>
         public enum MessageStatus
         {
-            Unread = 0,
             Read = 1
         }
     }

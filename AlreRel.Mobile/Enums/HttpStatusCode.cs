@@ -6,11 +6,6 @@ namespace AlreRel.Mobile.Enums
     public enum HttpStatusCode
     {
         Failure = 0,
-        Success = 200,
-        BadRequest = 400,
-        Unauthorized = 401,
-        Forbidden = 403,
-        NotFound = 404,
-        InternalServerError = 500
+        Success = 200
     }
 }

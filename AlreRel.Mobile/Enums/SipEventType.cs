@@ -8,7 +8,6 @@ namespace AlreRel.Mobile.Enums
         None,
         Connected,
         Disconnected,
-        OnConnect,
         OnIncomingCall,
         OnMessageReceived,
         OnMessageStatus,

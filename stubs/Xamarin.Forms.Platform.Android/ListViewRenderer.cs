@@ -137,20 +137,18 @@ namespace Xamarin.Forms.Platform.Android
             if (convertView is ViewCellContainer container && container.Cell == cell)
                 return container;
 
-            return new ViewCellContainer(context, cell, parent as AListView);
+            return new ViewCellContainer(context, cell);
         }
 
         // A row that shows the renderer of a view cell's view, as high as the list view's row height or the view asks.
         internal class ViewCellContainer : FormsViewGroup
         {
             const double DefaultRowHeight = 44;
-            readonly AListView listView;
             readonly IVisualElementRenderer view;
 
-            public ViewCellContainer(Context context, ViewCell cell, AListView listView) : base(context)
+            public ViewCellContainer(Context context, ViewCell cell) : base(context)
             {
                 Cell = cell;
-                this.listView = listView;
                 if (cell.View != null)
                 {
                     view = Platform.GetRenderer(cell.View) ?? Platform.CreateRendererWithContext(cell.View, context);

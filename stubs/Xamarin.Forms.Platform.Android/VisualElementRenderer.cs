@@ -4,7 +4,6 @@
  * the element's effects, holds the renderers of its children and sends taps to its tap gesture recognizers. A root renderer lays its element out on the
  * screen's size (Xamarin.Forms units are dp).
  */
-using System;
 using System.ComponentModel;
 using System.Linq;
 using Android.Content;
@@ -27,8 +26,6 @@ namespace Xamarin.Forms.Platform.Android
         VisualElement IVisualElementRenderer.Element => Element;
 
         public AView View => this;
-
-        public event EventHandler<VisualElementChangedEventArgs> ElementChanged;
 
         internal virtual bool AutoPackage => true;
 
@@ -63,7 +60,6 @@ namespace Xamarin.Forms.Platform.Android
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
         {
-            ElementChanged?.Invoke(this, new VisualElementChangedEventArgs(e.OldElement, e.NewElement));
         }
 
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -5,7 +5,6 @@ namespace AlreRel.Mobile.Enums.Alert
     /// </summary>
     public enum AlertChannelType
     {
-        TEXT,
         VOICE
     }
 }

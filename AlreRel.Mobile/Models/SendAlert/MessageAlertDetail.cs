@@ -7,12 +7,6 @@ namespace AlreRel.Mobile.Models.SendAlert
     {
         public int Id { get; set; }
 
-        public string Title { get; set; }
-
-        public string Body { get; set; }
-
         public bool IsConference { get; set; }
-
-        public bool IsRead { get; set; }
     }
 }

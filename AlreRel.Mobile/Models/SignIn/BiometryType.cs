@@ -3,7 +3,6 @@ namespace AlreRel.Mobile.Models.SignIn
     public enum BiometryType
     {
         None,
-        Fingerprint,
-        Face
+        Fingerprint
     }
 }

@@ -10,24 +10,14 @@ namespace Android.Animation
     public abstract class Animator : Java.Lang.Object
     {
         public abstract void Start();
-
-        public long Duration { get; protected set; } = 300;
-    }
-
-    public class ValueAnimator : Animator
-    {
-        internal float[] Values { get; set; }
-
-        public override void Start()
-        {
-        }
     }
 
     [Android.Runtime.Register("android/animation/ObjectAnimator", DoNotGenerateAcw = true)]
-    public sealed class ObjectAnimator : ValueAnimator
+    public sealed class ObjectAnimator : Animator
     {
         Java.Lang.Object target;
         string propertyName;
+        float[] values;
 
         ObjectAnimator()
         {
@@ -35,12 +25,12 @@ namespace Android.Animation
 
         public static ObjectAnimator OfFloat(Java.Lang.Object target, string propertyName, params float[] values)
         {
-            return new ObjectAnimator { target = target, propertyName = propertyName, Values = values };
+            return new ObjectAnimator { target = target, propertyName = propertyName, values = values };
         }
 
+        // The stand-in shows no frames, so the duration changes nothing.
         public ObjectAnimator SetDuration(long duration)
         {
-            Duration = duration;
             return this;
         }
 
@@ -53,7 +43,7 @@ namespace Android.Animation
                     + "() with type float not found on target class " + target.GetType().Name);
                 return;
             }
-            property.SetValue(target, Values[Values.Length - 1]);
+            property.SetValue(target, values[values.Length - 1]);
         }
     }
 

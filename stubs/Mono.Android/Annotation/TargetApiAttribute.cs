@@ -6,6 +6,5 @@ namespace Android.Annotation
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class TargetApiAttribute : Attribute
     {
-        public int Value { get; set; }
     }
 }

@@ -21,8 +21,6 @@ namespace Android.App
 
         public Window Window => window ??= new Window(this);
 
-        internal bool FinishOnTouchOutside { get; private set; } = true;
-
         public void SetContentView(int layoutResID)
         {
             Window.SetContentView(layoutResID);
@@ -45,7 +43,6 @@ namespace Android.App
 
         public void SetFinishOnTouchOutside(bool finish)
         {
-            FinishOnTouchOutside = finish;
         }
 
         public void RunOnUiThread(Action action)

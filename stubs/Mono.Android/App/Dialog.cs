@@ -143,7 +143,7 @@ namespace Android.App
             {
                 if (string.Equals(button.Text, text, StringComparison.OrdinalIgnoreCase))
                 {
-                    button.Handler?.Invoke(this, new DialogClickEventArgs(button.Which));
+                    button.Handler?.Invoke(this, new DialogClickEventArgs());
                     Dismiss();
                     return true;
                 }

@@ -79,15 +79,9 @@ namespace Android.App
         public NotificationChannel(string id, string name, NotificationImportance importance)
         {
             Id = id;
-            Name = name;
-            Importance = importance;
         }
 
         public string Id { get; }
-
-        internal string Name { get; }
-
-        internal NotificationImportance Importance { get; }
 
         internal Android.Net.Uri Sound { get; private set; }
 

@@ -6,9 +6,6 @@ namespace Android.Content
 {
     public interface IDialogInterface : IJavaObject
     {
-        void Cancel();
-
-        void Dismiss();
     }
 
     public interface IDialogInterfaceOnDismissListener : IJavaObject
@@ -18,11 +15,8 @@ namespace Android.Content
 
     public class DialogClickEventArgs : EventArgs
     {
-        internal DialogClickEventArgs(int which)
+        internal DialogClickEventArgs()
         {
-            Which = which;
         }
-
-        public int Which { get; }
     }
 }

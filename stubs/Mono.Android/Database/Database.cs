@@ -19,10 +19,6 @@ namespace Android.Database
         public virtual void OnChanged()
         {
         }
-
-        public virtual void OnInvalidated()
-        {
-        }
     }
 
     // Rows held in memory (Android's MatrixCursor); the position starts before the first row.

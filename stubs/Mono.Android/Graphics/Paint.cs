@@ -22,11 +22,8 @@ namespace Android.Graphics
 
         public Typeface Typeface { get; private set; }
 
-        internal Style PaintStyle { get; private set; } = Style.Fill;
-
         public void SetStyle(Style style)
         {
-            PaintStyle = style;
         }
 
         public Typeface SetTypeface(Typeface typeface)

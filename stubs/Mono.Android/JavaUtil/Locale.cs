@@ -3,19 +3,13 @@ namespace Java.Util
 {
     public sealed class Locale : Java.Lang.Object
     {
-        static Locale defaultLocale;
-
         public Locale(string language)
         {
             // java.util.Locale keeps the language in lower case.
             Language = language.ToLowerInvariant();
         }
 
-        public static Locale Default
-        {
-            get => defaultLocale ??= new Locale(StandIn.Device.SystemLanguage);
-            set => defaultLocale = value;
-        }
+        public static Locale Default { get; set; }
 
         public string Language { get; }
 

@@ -23,8 +23,6 @@ namespace Android.Locations
         void OnProviderDisabled(string provider);
 
         void OnProviderEnabled(string provider);
-
-        void OnStatusChanged(string provider, [GeneratedEnum] Availability status, Bundle extras);
     }
 
     public enum Availability

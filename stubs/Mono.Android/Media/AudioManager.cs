@@ -35,36 +35,25 @@ namespace Android.Media
 
     public sealed class AudioAttributes : Java.Lang.Object
     {
-        AudioAttributes(AudioUsageKind usage, AudioContentType contentType)
+        AudioAttributes()
         {
-            Usage = usage;
-            ContentType = contentType;
         }
-
-        internal AudioUsageKind Usage { get; }
-
-        internal AudioContentType ContentType { get; }
 
         public class Builder : Java.Lang.Object
         {
-            AudioUsageKind usage;
-            AudioContentType contentType;
-
             public Builder SetUsage(AudioUsageKind usage)
             {
-                this.usage = usage;
                 return this;
             }
 
             public Builder SetContentType(AudioContentType contentType)
             {
-                this.contentType = contentType;
                 return this;
             }
 
             public AudioAttributes Build()
             {
-                return new AudioAttributes(usage, contentType);
+                return new AudioAttributes();
             }
         }
     }

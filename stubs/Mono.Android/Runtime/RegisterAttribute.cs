@@ -25,7 +25,5 @@ namespace Android.Runtime
 		public string Connector { get; set; }
 
 		public bool DoNotGenerateAcw { get; set; }
-
-		public int ApiSince { get; set; }
 	}
 }

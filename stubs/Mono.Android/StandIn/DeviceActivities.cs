@@ -57,18 +57,6 @@ namespace StandIn
             }
         }
 
-        // The app's activities on the back stack, bottom first.
-        public static IList<Activity> Activities
-        {
-            get
-            {
-                lock (screens)
-                {
-                    return screens.Where(screen => screen.Activity != null).Select(screen => screen.Activity).ToList();
-                }
-            }
-        }
-
         static void ResetActivities()
         {
             lock (screens)

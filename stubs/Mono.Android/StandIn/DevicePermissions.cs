@@ -62,16 +62,6 @@ namespace StandIn
             Device.Print("permission granted in settings: " + permission);
         }
 
-        public static void Revoke(string permission)
-        {
-            lock (granted)
-            {
-                granted.Remove(permission);
-            }
-
-            Device.Print("permission revoked in settings: " + permission);
-        }
-
         // Android shows the rationale hint for a permission the user has denied before.
         internal static bool ShouldShowRationale(string permission)
         {

@@ -29,21 +29,10 @@ namespace StandIn
 			return Peers<T> ().LastOrDefault ();
 		}
 
-		public static bool IsDeleted (IJavaObject peer)
-		{
-			return Find (peer.Handle).Deleted;
-		}
-
 		// A new Java object of the class, with its managed peer.
 		public static Java.Lang.Object New (string javaClass)
 		{
 			return (Java.Lang.Object) PeerOf (Allocate (FullName (javaClass)).Handle, typeof (Java.Lang.Object));
-		}
-
-		// The managed peer of an enum-like constant, e.g. Constant("pjsip_inv_state", "PJSIP_INV_STATE_CONFIRMED").
-		public static Java.Lang.Object Constant (string javaClass, string name)
-		{
-			return (Java.Lang.Object) PeerOf (ConstantObject (FullName (javaClass), name).Handle, typeof (Java.Lang.Object));
 		}
 
 		// Sets the field at path. A value is a peer, a string (an enum-like field takes the constant's name), a number or a bool.
@@ -62,31 +51,6 @@ namespace StandIn
 				else
 					holder.Fields [last] = stored;
 			}
-		}
-
-		// Reads the field at path: a peer, a string, a number or a bool (null when it is not set).
-		public static object Get (IJavaObject target, string path)
-		{
-			object value = Find (target.Handle);
-			lock (gate)
-				foreach (var segment in path.Split ('.'))
-					value = value is JavaObject holder ? Walk (holder, segment, false) : null;
-			return ToManaged (value);
-		}
-
-		// Appends an item to a vector peer.
-		public static void Add (IJavaObject vector, object item)
-		{
-			var javaObject = Find (vector.Handle);
-			lock (gate)
-				javaObject.Items.Add (ToJava (item, ElementTypeOf (javaObject.ClassName)));
-		}
-
-		// The fields of a Java object as a [pjsua2] line shows them.
-		public static string Describe (IJavaObject peer)
-		{
-			lock (gate)
-				return Format (Find (peer.Handle), 0);
 		}
 
 		// Fires the Java callback (e.g. "onCallState") on a managed peer through the binding's connector, as the JVM

@@ -3,9 +3,8 @@
 // StandIn.DeviceResources), creates one view per element by its tag, gives it the id of android:id="@+id/x" from the
 // app's Resource.Id class and the attributes a view shows (text incl. @string/x, hint, colours, background, visibility,
 // orientation, size); a missing layout or an unknown tag fails with InflateException as on a device.
-// Describe prints a view tree with ids, text and state; Tap, LongPress, TypeText, PressImeAction, PressKey, Pick,
-// DragSeekBar, Scroll, TapItem, LongPressItem, Drag, SwipePage, Swipe, FollowLink and Draw are what a person does to
-// views on the screen.
+// Describe prints a view tree with ids, text and state; Tap, PressKey, Pick, DragSeekBar, Scroll, LongPressItem, Drag,
+// Swipe, Pinch, FollowLink and Draw are what a person does to views on the screen.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -507,13 +506,6 @@ namespace StandIn
             return Reachable(view, "tap #" + idName) && view.PerformClick();
         }
 
-        public static bool LongPress(View root, string idName)
-        {
-            var view = Find<View>(root, idName);
-            Device.Print("long press #" + idName);
-            return Reachable(view, "long press #" + idName) && view.PerformLongClick();
-        }
-
         // Touches a view: down at (x, y) in the view, moves by (dx, dy) in steps, up; returns whether it was handled.
         public static bool Swipe(View view, float x, float y, float dx, float dy, long durationMillis)
         {
@@ -550,24 +542,6 @@ namespace StandIn
             return MotionEvent.Obtain(downTime, eventTime, action, x, y, MetaKeyStates.None);
         }
 
-        public static void TypeText(View root, string idName, string text)
-        {
-            var view = Find<TextView>(root, idName);
-            Device.Print("type #" + idName + ": " + text);
-            if (Reachable(view, "type #" + idName))
-            {
-                view.RequestFocus();
-                view.Text = text;
-            }
-        }
-
-        public static void PressImeAction(View root, string idName, Android.Views.InputMethods.ImeAction action)
-        {
-            var view = Find<TextView>(root, idName);
-            Device.Print("keyboard action " + action + " on #" + idName);
-            view.OnEditorAction(action);
-        }
-
         public static bool PressKey(View view, Keycode code)
         {
             var handled = view.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, code));
@@ -597,21 +571,6 @@ namespace StandIn
         public static void Scroll(AbsListView list, int position)
         {
             list.FlingTo(position);
-        }
-
-        // Swipes a view pager to the page at item.
-        public static void SwipePage(Android.Support.V4.View.ViewPager pager, int item)
-        {
-            Device.Print("swipe to page " + item);
-            pager.SwipeTo(item);
-        }
-
-        // Taps the row at position of a list.
-        public static bool TapItem(ListView list, int position)
-        {
-            var row = Row(list, position);
-            Device.Print("tap row " + position);
-            return list.PerformItemClick(row, position, list.Adapter.GetItemId(position));
         }
 
         // Long-presses the row at position of a list (which may start a drag, see Drag).

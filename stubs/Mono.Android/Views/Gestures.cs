@@ -96,11 +96,7 @@ namespace Android.Views
 
             bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY);
 
-            void OnLongPress(MotionEvent e);
-
             bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
-
-            void OnShowPress(MotionEvent e);
 
             bool OnSingleTapUp(MotionEvent e);
         }
@@ -111,15 +107,7 @@ namespace Android.Views
 
             public virtual bool OnFling(MotionEvent e1, MotionEvent e2, float velocityX, float velocityY) => false;
 
-            public virtual void OnLongPress(MotionEvent e)
-            {
-            }
-
             public virtual bool OnScroll(MotionEvent e1, MotionEvent e2, float distanceX, float distanceY) => false;
-
-            public virtual void OnShowPress(MotionEvent e)
-            {
-            }
 
             public virtual bool OnSingleTapUp(MotionEvent e) => false;
         }

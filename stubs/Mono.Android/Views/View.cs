@@ -75,8 +75,6 @@ namespace Android.Views
 
         public float GetX() => left + TranslationX;
 
-        public float GetY() => top + TranslationY;
-
         public void GetLocationInWindow(int[] location)
         {
             var x = (float)left;
@@ -202,34 +200,24 @@ namespace Android.Views
 
         public bool NestedScrollingEnabled { get; set; }
 
-        internal bool IsScrollContainer { get; private set; }
-
         public void SetScrollContainer(bool isScrollContainer)
         {
-            IsScrollContainer = isScrollContainer;
         }
-
-        internal bool WillNotDraw { get; private set; }
 
         public void SetWillNotDraw(bool willNotDraw)
         {
-            WillNotDraw = willNotDraw;
         }
 
         // Drawing
 
         public void Invalidate()
         {
-            Invalidated = true;
         }
-
-        internal bool Invalidated { get; set; }
 
         public virtual void Draw(Canvas canvas)
         {
             Background?.Draw(canvas);
             OnDraw(canvas);
-            Invalidated = false;
         }
 
         protected virtual void OnDraw(Canvas canvas)

@@ -66,25 +66,16 @@ namespace Android.Views
             }
         }
 
-        internal bool ClipChildren { get; private set; } = true;
-
-        internal bool ClipToPadding { get; private set; } = true;
-
         public void SetClipChildren(bool clipChildren)
         {
-            ClipChildren = clipChildren;
         }
 
         public void SetClipToPadding(bool clipToPadding)
         {
-            ClipToPadding = clipToPadding;
         }
-
-        internal bool DisallowIntercept { get; private set; }
 
         public virtual void RequestDisallowInterceptTouchEvent(bool disallowIntercept)
         {
-            DisallowIntercept = disallowIntercept;
             Parent?.RequestDisallowInterceptTouchEvent(disallowIntercept);
         }
 
@@ -102,10 +93,6 @@ namespace Android.Views
                         return true;
                     }
                 }
-            }
-            if (e.ActionMasked == MotionEventActions.Up || e.ActionMasked == MotionEventActions.Cancel)
-            {
-                DisallowIntercept = false;
             }
             return base.DispatchTouchEvent(e);
         }
@@ -302,8 +289,6 @@ namespace Android.Views
 
     public interface IViewParent
     {
-        IViewParent Parent { get; }
-
         void RequestDisallowInterceptTouchEvent(bool disallowIntercept);
 
         void RequestLayout();

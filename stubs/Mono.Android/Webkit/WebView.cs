@@ -1,7 +1,7 @@
 // Stand-in for Android.Webkit (Mono.Android): a web view that keeps its settings and what it was asked to show
 // (URL or inline content) without rendering it, and prints it. A link
 // the user follows (StandIn.Layouts.FollowLink) first asks the client's ShouldOverrideUrlLoading, and a certificate
-// error (StandIn.Layouts.RaiseSslError) goes to OnReceivedSslError, whose handler decides whether loading proceeds.
+// error (StandIn.Layouts.RaiseSslError) goes to OnReceivedSslError and the page stays blocked.
 using System.Collections.Generic;
 using Android.Content;
 using Android.Graphics;
@@ -21,8 +21,6 @@ namespace Android.Webkit
         public WebSettings Settings { get; } = new WebSettings();
 
         public string Url { get; private set; }
-
-        internal int ContentLength { get; private set; }
 
         internal List<string> Scripts { get; } = new List<string>();
 
@@ -44,7 +42,6 @@ namespace Android.Webkit
         void Load(string url, int contentLength)
         {
             Url = url;
-            ContentLength = contentLength;
             StandIn.Device.Print("web page: " + url + (contentLength > 0 ? " (" + contentLength + " characters of content)" : string.Empty));
         }
 
@@ -58,19 +55,11 @@ namespace Android.Webkit
             }
         }
 
-        // A certificate error while loading url: the client decides through the handler.
+        // A certificate error while loading url: the client is told and the page stays blocked (the app only cancels).
         internal void RaiseSslError(string url, SslErrorType error)
         {
-            var handler = new SslErrorHandler();
-            client.OnReceivedSslError(this, handler, new SslError(error, url));
-            if (handler.Proceeded)
-            {
-                LoadUrl(url);
-            }
-            else
-            {
-                StandIn.Device.Print("web page blocked (certificate error " + error + "): " + url);
-            }
+            client.OnReceivedSslError(this, new SslErrorHandler(), new SslError(error, url));
+            StandIn.Device.Print("web page blocked (certificate error " + error + "): " + url);
         }
 
         public void EvaluateJavascript(string script, IValueCallback resultCallback)
@@ -162,16 +151,8 @@ namespace Android.Webkit
         {
         }
 
-        internal bool Proceeded { get; private set; }
-
         public void Cancel()
         {
-            Proceeded = false;
-        }
-
-        public void Proceed()
-        {
-            Proceeded = true;
         }
     }
 

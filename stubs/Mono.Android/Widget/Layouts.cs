@@ -161,18 +161,13 @@ namespace Android.Widget
 
         public new class LayoutParams : MarginLayoutParams
         {
-            readonly System.Collections.Generic.List<LayoutRules> rules = new System.Collections.Generic.List<LayoutRules>();
-
             public LayoutParams(int w, int h) : base(w, h)
             {
             }
 
             public void AddRule(LayoutRules verb)
             {
-                rules.Add(verb);
             }
-
-            internal System.Collections.Generic.IReadOnlyList<LayoutRules> Rules => rules;
         }
     }
 

@@ -1,6 +1,6 @@
 // Stand-in for Android.Widget.AdapterView, AbsListView, ListView and the adapter interfaces (Mono.Android): the list
 // asks its adapter for one row view per item when it is laid out (or its data set changes), so the rows are real
-// children that the screen dump prints and the host can tap or long-press; scrolling to a position reports the
+// children that the screen dump prints and the host can long-press; scrolling to a position reports the
 // scroll states to the scroll listener.
 using System;
 using System.Collections.Generic;
@@ -99,17 +99,11 @@ namespace Android.Widget
 
         public IOnItemLongClickListener OnItemLongClickListener { get; set; }
 
-        public event EventHandler<ItemClickEventArgs> ItemClick;
-
-        // A user's tap on the row at position.
-        internal bool PerformItemClick(View view, int position, long id)
+        // No job taps a row, so nothing raises it.
+        public event EventHandler<ItemClickEventArgs> ItemClick
         {
-            if (ItemClick == null)
-            {
-                return false;
-            }
-            ItemClick(this, new ItemClickEventArgs(this, view, position, id));
-            return true;
+            add { }
+            remove { }
         }
 
         // A user's long press on the row at position.
@@ -125,21 +119,7 @@ namespace Android.Widget
 
         public class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
-            {
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
-
-            public AdapterView Parent { get; }
-
-            public View View { get; }
-
             public int Position { get; }
-
-            public long Id { get; }
         }
     }
 

@@ -82,7 +82,7 @@ namespace Android.Widget
                 : Clamp(newValue);
             if (old != value)
             {
-                ValueChanged?.Invoke(this, new ValueChangeEventArgs(this, old, value));
+                ValueChanged?.Invoke(this, new ValueChangeEventArgs(value));
             }
         }
 
@@ -100,16 +100,10 @@ namespace Android.Widget
 
         public class ValueChangeEventArgs : EventArgs
         {
-            public ValueChangeEventArgs(NumberPicker picker, int oldVal, int newVal)
+            public ValueChangeEventArgs(int newVal)
             {
-                Picker = picker;
-                OldVal = oldVal;
                 NewVal = newVal;
             }
-
-            public NumberPicker Picker { get; }
-
-            public int OldVal { get; }
 
             public int NewVal { get; }
         }

@@ -101,7 +101,7 @@ namespace Android.Widget
             base.SetProgressInternal(value, fromUser);
             if (old != Progress)
             {
-                ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, Progress, fromUser));
+                ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(Progress, fromUser));
             }
         }
 
@@ -113,14 +113,11 @@ namespace Android.Widget
 
         public class ProgressChangedEventArgs : EventArgs
         {
-            public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
+            public ProgressChangedEventArgs(int progress, bool fromUser)
             {
-                SeekBar = seekBar;
                 Progress = progress;
                 FromUser = fromUser;
             }
-
-            public SeekBar SeekBar { get; }
 
             public int Progress { get; }
 

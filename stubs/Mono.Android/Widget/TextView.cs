@@ -31,9 +31,8 @@ namespace Android.Widget
             get => text;
             set
             {
-                var before = text;
                 text = value ?? string.Empty;
-                TextChanged?.Invoke(this, new TextChangedEventArgs(text, 0, before.Length, text.Length));
+                TextChanged?.Invoke(this, new TextChangedEventArgs());
             }
         }
 
@@ -120,12 +119,9 @@ namespace Android.Widget
 
         internal string ImeActionLabel { get; private set; }
 
-        internal ImeAction ImeActionId { get; private set; }
-
         public void SetImeActionLabel(string label, ImeAction actionId)
         {
             ImeActionLabel = label;
-            ImeActionId = actionId;
         }
 
         public PaintFlags PaintFlags
@@ -153,7 +149,7 @@ namespace Android.Widget
         {
             if (EditorAction != null)
             {
-                var args = new EditorActionEventArgs(true, actionCode, null);
+                var args = new EditorActionEventArgs(true, null);
                 EditorAction(this, args);
                 if (args.Handled)
                 {
@@ -297,16 +293,13 @@ namespace Android.Widget
 
         public class EditorActionEventArgs : EventArgs
         {
-            public EditorActionEventArgs(bool handled, ImeAction actionId, KeyEvent e)
+            public EditorActionEventArgs(bool handled, KeyEvent e)
             {
                 Handled = handled;
-                ActionId = actionId;
                 Event = e;
             }
 
             public bool Handled { get; set; }
-
-            public ImeAction ActionId { get; }
 
             public KeyEvent Event { get; }
         }

@@ -20,8 +20,6 @@ namespace Android.Widget
             return new Toast(text, duration);
         }
 
-        public ToastLength Duration => duration;
-
         public void Show()
         {
             StandIn.Device.Print("toast (" + duration.ToString().ToLowerInvariant() + "): " + text);

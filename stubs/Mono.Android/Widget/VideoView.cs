@@ -17,36 +17,12 @@ namespace Android.Widget
         {
         }
 
-        internal IMediaPlayerControl Player { get; private set; }
-
         public void SetMediaPlayer(IMediaPlayerControl player)
         {
-            Player = player;
         }
 
         public interface IMediaPlayerControl
         {
-            int AudioSessionId { get; }
-
-            int BufferPercentage { get; }
-
-            int CurrentPosition { get; }
-
-            int Duration { get; }
-
-            bool IsPlaying { get; }
-
-            bool CanPause();
-
-            bool CanSeekBackward();
-
-            bool CanSeekForward();
-
-            void Pause();
-
-            void SeekTo(int pos);
-
-            void Start();
         }
     }
 
@@ -123,16 +99,6 @@ namespace Android.Widget
         }
 
         public bool IsPlaying => clock.IsRunning && (duration <= 0 || CurrentPosition < duration);
-
-        public int AudioSessionId => 0;
-
-        public int BufferPercentage => source == null ? 0 : 100;
-
-        public bool CanPause() => true;
-
-        public bool CanSeekBackward() => true;
-
-        public bool CanSeekForward() => true;
 
         public void SeekTo(int msec)
         {

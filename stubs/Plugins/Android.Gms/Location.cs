@@ -31,29 +31,21 @@ namespace Android.Gms.Location
     {
         public const int PriorityHighAccuracy = 100;
 
-        internal int Priority { get; private set; } = 102;
-
-        internal long Interval { get; private set; } = 3600000;
-
-        internal long FastestInterval { get; private set; } = 600000;
-
         internal int NumUpdates { get; private set; } = int.MaxValue;
 
+        // The device's locations come when the host delivers them: priority and intervals change nothing here.
         public LocationRequest SetPriority(int priority)
         {
-            Priority = priority;
             return this;
         }
 
         public LocationRequest SetInterval(long millis)
         {
-            Interval = millis;
             return this;
         }
 
         public LocationRequest SetFastestInterval(long millis)
         {
-            FastestInterval = millis;
             return this;
         }
 

@@ -47,7 +47,7 @@ namespace Firebase.Messaging
 
         public IDictionary<string, string> Data { get; }
 
-        // The notification part: present when the message says it has one ("gcm.n.e" or "gcm.notification.e" is "1").
+        // The notification part: present when the message says it has one ("gcm.notification.e" is "1").
         public Notification GetNotification()
         {
             if (Value("e") != "1")
@@ -57,7 +57,7 @@ namespace Firebase.Messaging
 
         string Value(string name)
         {
-            return bundle.TryGetValue("gcm.n." + name, out var value) || bundle.TryGetValue("gcm.notification." + name, out value) ? value : null;
+            return bundle.TryGetValue("gcm.notification." + name, out var value) ? value : null;
         }
 
         static bool IsReserved(string key)

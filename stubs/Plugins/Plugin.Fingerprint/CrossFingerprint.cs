@@ -1,5 +1,6 @@
 /*
- * Stand-in for the Plugin.Fingerprint package: keeps the resolver of the activity that fingerprint dialogs would use.
+ * Stand-in for the Plugin.Fingerprint package: no fingerprint dialog is shown here, so the resolver of the activity
+ * that such dialogs would use is not needed.
  */
 using System;
 using Android.App;
@@ -8,11 +9,8 @@ namespace Plugin.Fingerprint
 {
     public static class CrossFingerprint
     {
-        internal static Func<Activity> CurrentActivityResolver { get; private set; }
-
         public static void SetCurrentActivityResolver(Func<Activity> resolver)
         {
-            CurrentActivityResolver = resolver;
         }
     }
 }

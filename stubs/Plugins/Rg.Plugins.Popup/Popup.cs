@@ -10,11 +10,8 @@ namespace Rg.Plugins.Popup
 {
     public static class Popup
     {
-        internal static Context Context { get; private set; }
-
         public static void Init(Context context, Bundle bundle)
         {
-            Context = context;
         }
 
         // True when a popup page took the Back press; otherwise the handler runs.

@@ -72,8 +72,6 @@ namespace Android.Graphics.Drawables
 
         internal float CornerRadius { get; private set; }
 
-        internal float[] CornerRadii { get; private set; }
-
         internal int StrokeWidth { get; private set; }
 
         internal Color StrokeColor { get; private set; }
@@ -85,13 +83,11 @@ namespace Android.Graphics.Drawables
 
         public void SetCornerRadii(float[] radii)
         {
-            CornerRadii = radii;
         }
 
         public void SetCornerRadius(float radius)
         {
             CornerRadius = radius;
-            CornerRadii = null;
         }
 
         public void SetStroke(int width, Color color)

@@ -11,8 +11,6 @@ namespace Java.Interop
 		}
 
 		public IntPtr Handle { get; }
-
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	public interface IJavaPeerable

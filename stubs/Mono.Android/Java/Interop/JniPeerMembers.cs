@@ -13,7 +13,7 @@ namespace Java.Interop
 			JniPeerType = new JniType (jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (this);
 		}
 
@@ -66,13 +66,8 @@ namespace Java.Interop
 			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
 			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
 			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToSingle (Invoke (encodedMember, self, parameters));
-			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToDouble (Invoke (encodedMember, self, parameters));
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Reference (Invoke (encodedMember, self, parameters));
-			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
-			public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToBoolean (Invoke (encodedMember, self, parameters));
 			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters));
-			public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt64 (Invoke (encodedMember, self, parameters));
-			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Reference (Invoke (encodedMember, self, parameters));
 		}
 
 		public sealed unsafe class JniStaticMethods
@@ -95,23 +90,16 @@ namespace Java.Interop
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Convert.ToInt32 (Invoke (encodedMember, parameters));
 			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Convert.ToInt64 (Invoke (encodedMember, parameters));
 			public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => Convert.ToSingle (Invoke (encodedMember, parameters));
-			public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => Convert.ToDouble (Invoke (encodedMember, parameters));
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Reference (Invoke (encodedMember, parameters));
 		}
 
 		public sealed class JniInstanceFields
 		{
-			readonly JniPeerMembers members;
-
-			internal JniInstanceFields (JniPeerMembers members)
+			internal JniInstanceFields ()
 			{
-				this.members = members;
 			}
 
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Convert.ToBoolean (Jvm.GetField (self, encodedMember));
-			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Convert.ToInt32 (Jvm.GetField (self, encodedMember));
-			public long GetInt64Value (string encodedMember, IJavaPeerable self) => Convert.ToInt64 (Jvm.GetField (self, encodedMember));
-			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Reference (Jvm.GetField (self, encodedMember));
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Jvm.SetField (self, encodedMember, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Jvm.SetField (self, encodedMember, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Jvm.SetField (self, encodedMember, value);
@@ -128,8 +116,6 @@ namespace Java.Interop
 			}
 
 			public int GetInt32Value (string encodedMember) => Convert.ToInt32 (Jvm.GetStaticField (members.JniPeerTypeName, encodedMember));
-			public long GetInt64Value (string encodedMember) => Convert.ToInt64 (Jvm.GetStaticField (members.JniPeerTypeName, encodedMember));
-			public bool GetBooleanValue (string encodedMember) => Convert.ToBoolean (Jvm.GetStaticField (members.JniPeerTypeName, encodedMember));
 			public JniObjectReference GetObjectValue (string encodedMember) => Reference (Jvm.GetStaticField (members.JniPeerTypeName, encodedMember));
 		}
 	}

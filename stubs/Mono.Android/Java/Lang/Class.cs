@@ -13,16 +13,9 @@ namespace Java.Lang
 		{
 		}
 
-		public string Name => Jvm.Find (Handle).Text.Replace ('/', '.');
-
 		public static Class FromType (Type type)
 		{
 			return GetObject<Class> (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
-		}
-
-		public static Class ForName (string className)
-		{
-			return GetObject<Class> (JNIEnv.FindClass (className.Replace ('.', '/')), JniHandleOwnership.DoNotTransfer);
 		}
 
 		public Java.Lang.Reflect.Field GetDeclaredField (string name)

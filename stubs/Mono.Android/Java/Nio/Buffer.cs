@@ -1,5 +1,4 @@
 // Stand-in for Mono.Android's Java.Nio namespace (java.nio); the pjsua2 binding imports it and uses nothing from it.
-using System;
 using Android.Runtime;
 
 namespace Java.Nio
@@ -7,9 +6,5 @@ namespace Java.Nio
 	[Register ("java/nio/Buffer", DoNotGenerateAcw = true)]
 	public abstract class Buffer : Java.Lang.Object
 	{
-		protected Buffer (IntPtr javaReference, JniHandleOwnership transfer)
-			: base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -21,12 +21,5 @@ namespace Java.Lang.Reflect
 		{
 			Jvm.Find (obj.Handle).Fields [Name] = Jvm.Find (value?.Handle ?? IntPtr.Zero);
 		}
-
-		public Java.Lang.Object Get (Java.Lang.Object obj)
-		{
-			return Jvm.Find (obj.Handle).Fields.TryGetValue (Name, out var value) && value is Jvm.JavaObject javaObject
-				? GetObject<Java.Lang.Object> (javaObject.Handle, JniHandleOwnership.DoNotTransfer)
-				: null;
-		}
 	}
 }

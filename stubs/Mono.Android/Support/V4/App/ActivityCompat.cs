@@ -1,6 +1,5 @@
 // Stand-in for the Android Support library's Android.Support.V4.App.ActivityCompat: runtime permission requests answered by the host (StandIn.Device.AnswerPermissions).
 using Android.App;
-using Android.Content.PM;
 using Android.Runtime;
 
 namespace Android.Support.V4.App
@@ -19,7 +18,6 @@ namespace Android.Support.V4.App
 
         public interface IOnRequestPermissionsResultCallback : IJavaObject
         {
-            void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults);
         }
     }
 }

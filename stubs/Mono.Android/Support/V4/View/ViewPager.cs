@@ -1,6 +1,6 @@
 // Stand-in for Android.Support.V4.View.ViewPager (Xamarin.Android.Support.Core.UI): the pages are its children, laid
-// out side by side one pager-width apart; the current item is scrolled into view and the page transformer is told
-// each page's position relative to it after every layout or page change.
+// out side by side one pager-width apart; the first page is in view (no job turns a page) and the page transformer is
+// told each page's position relative to it after every layout.
 using Android.Content;
 using Android.Util;
 using Android.Views;
@@ -11,7 +11,6 @@ namespace Android.Support.V4.View
     public class ViewPager : ViewGroup
     {
         IPageTransformer pageTransformer;
-        int currentItem;
 
         public ViewPager(Context context) : base(context)
         {
@@ -22,14 +21,6 @@ namespace Android.Support.V4.View
         }
 
         public int OffscreenPageLimit { get; set; } = 1;
-
-        // A user's swipe to the page at item.
-        internal void SwipeTo(int item)
-        {
-            currentItem = System.Math.Max(0, System.Math.Min(item, ChildCount - 1));
-            ScrollX = currentItem * MeasuredWidth;
-            TransformPages();
-        }
 
         public void SetPageTransformer(bool reverseDrawingOrder, IPageTransformer transformer)
         {
@@ -56,7 +47,7 @@ namespace Android.Support.V4.View
                 var child = GetChildAt(i);
                 child.Layout(i * MeasuredWidth, 0, (i + 1) * MeasuredWidth, child.MeasuredHeight);
             }
-            ScrollX = currentItem * MeasuredWidth;
+            ScrollX = 0;
             TransformPages();
         }
 
@@ -75,7 +66,7 @@ namespace Android.Support.V4.View
 
         internal override void DescribeState(System.Collections.Generic.List<string> state)
         {
-            state.Add("page=" + currentItem + "/" + ChildCount);
+            state.Add("page=0/" + ChildCount);
             base.DescribeState(state);
         }
 
