@@ -31,7 +31,6 @@ namespace Droid.Tests
         {
             FirebaseMessageService.Container = null;
             CrossCurrentActivity.Current.Activity = null;
-            LocationServices.GetGeofencingClient(null).RemoveGeofencesAsync(PlayServices.Geofences.Select(fence => fence.Split(' ')[0]).ToList()).Wait();
         }
 
         [Fact]

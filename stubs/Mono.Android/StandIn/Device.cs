@@ -75,6 +75,9 @@ namespace StandIn
 
         // Starts the device with the app installed: appFolder holds what the Android build packs (Resources/, Assets/,
         // Properties/AndroidManifest.xml); by default the folder of the app's assembly. Nothing of the app runs yet.
+        // Raised at the end of each boot, so that what other stand-ins keep for the device (Play services) starts anew.
+        public static event Action Booted;
+
         public static void Boot(Assembly appAssembly, string dataFolder, string appFolder = null)
         {
             appFolder ??= Path.GetDirectoryName(appAssembly.Location);
@@ -111,6 +114,7 @@ namespace StandIn
                 application.Attach(new DeviceContext());
                 Application = application;
             });
+            Booted?.Invoke();
             Print($"booted: {PackageName} {VersionName} (Android {Release}, API {SdkInt})");
         }
 

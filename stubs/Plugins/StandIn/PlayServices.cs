@@ -25,6 +25,8 @@ namespace StandIn
         static PlayServices()
         {
             Device.LocationDelivered += OnLocationDelivered;
+            // A rebooted device's Play services hold no fence and no location request.
+            Device.Booted += () => { requests.Clear(); fences.Clear(); };
         }
 
         // ConnectionResult code of IsGooglePlayServicesAvailable: 0 (success) unless the host sets an error (1 = missing, 2 = update required, ...).
