@@ -31,10 +31,7 @@ namespace Xamarin.Forms.Platform.Android
                 return;
 
             if (Control == null)
-            {
                 SetNativeControl(new AListView(Context));
-                Control.ItemClick += (sender, args) => Element?.NotifyRowTapped(args.Position, null);
-            }
 
             adapter = new ListViewAdapter(Context, e.NewElement);
             Control.Adapter = adapter;

@@ -99,13 +99,6 @@ namespace Android.Widget
 
         public IOnItemLongClickListener OnItemLongClickListener { get; set; }
 
-        // No job taps a row, so nothing raises it.
-        public event EventHandler<ItemClickEventArgs> ItemClick
-        {
-            add { }
-            remove { }
-        }
-
         // A user's long press on the row at position.
         internal bool PerformItemLongClick(View view, int position, long id)
         {
@@ -115,11 +108,6 @@ namespace Android.Widget
         public interface IOnItemLongClickListener
         {
             bool OnItemLongClick(AdapterView parent, View view, int position, long id);
-        }
-
-        public class ItemClickEventArgs : EventArgs
-        {
-            public int Position { get; }
         }
     }
 
