@@ -8,6 +8,7 @@ using AlreRel.Mobile.Models;
 using AlreRel.Mobile.Pages;
 using AlreRel.Mobile.Services.GeoAlerts;
 using AlreRel.Mobile.Services.Resolution;
+using AlreRel.Mobile.ViewModels.Splash;
 using Xamarin.Forms;
 
 namespace AlreRel.Mobile
@@ -23,11 +24,13 @@ namespace AlreRel.Mobile
 
         IServiceProvider container;
         Uri pendingLink;
+        bool isSplashCompleted;
 
         public App()
         {
             MainPage = new NavigationPage(new SplashPage());
             PageAppearing += OnFirstPageAppearing;
+            MessagingCenter.Subscribe<SplashPageViewModel>(this, SplashPageViewModel.LaunchExternalEvent, sender => isSplashCompleted = true);
         }
 
         /// <summary>
@@ -65,7 +68,7 @@ namespace AlreRel.Mobile
         }
 
         /// <summary>
-        /// Opens the link the app was launched with, if any.
+        /// Opens the link the app was launched with, or was sent after the splash, if any.
         /// </summary>
         public void HandleOpenUrl()
         {
@@ -80,6 +83,10 @@ namespace AlreRel.Mobile
         protected override void OnAppLinkRequestReceived(Uri uri)
         {
             pendingLink = uri;
+            if (isSplashCompleted)
+            {
+                HandleOpenUrl();
+            }
         }
 
         static string GetRedirectionTitle(MessageType actionType)

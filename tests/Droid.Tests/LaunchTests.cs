@@ -34,6 +34,10 @@ namespace Droid.Tests
 
             Device.Launch(new Dictionary<string, string> { ["action_type"] = "7", ["event_id"] = "42", ["assignee_id"] = "3" });
             Assert.Equal(new[] { "RedirectionPage", "Procedure", "ProcedureMessage 42", "Assignee 3" }, TopPage());
+
+            // A link sent to the running app opens at once.
+            Device.Launch(link: "https://eu.alrerel.example/approvals/8");
+            Assert.Equal(new[] { "RedirectionPage", "Link", "https://eu.alrerel.example/approvals/8" }, TopPage());
             Assert.Null(Device.LastCrash);
         }
 
