@@ -37,10 +37,10 @@ namespace Droid.Tests
         public void D8_GeoPushInsideTheRadiusIsNotifiedAndReportedRead()
         {
             Launch("OnceAppInForeground");
-
-            GeoPush(201, "type=0");
-            WaitFor("Foreground geo alert; opt-in OnceAppInForeground");
             Locate(Inside);
+
+            // The user already inside is checked with the device's current fix.
+            GeoPush(201, "type=0");
 
             WaitFor("[mobileapi] geo message 201: user 7 at (40.713, -74.0062) read=True");
             Assert.Equal(new[] { ("201", 0, "Gas leak nearby", "Leave the marked area.") }, DeviceNotifications.Shown);

@@ -47,7 +47,7 @@ namespace Android.Locations
 
         public void RequestSingleUpdate(string provider, ILocationListener listener, Looper looper)
         {
-            Device.AddLocationListener(provider, listener);
+            Device.AddLocationListener(provider, listener, looper);
         }
 
         public void RemoveUpdates(ILocationListener listener)

@@ -1,9 +1,10 @@
 // Device stand-in (no Android type): the device's location — the GPS switch and the fixes the host delivers to the
-// app's location listeners (and, through LocationDelivered, to the Play services stand-in).
+// app's location listeners (a new one first gets the current fix) and, through LocationDelivered, to the Play services stand-in.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Locations;
+using Android.OS;
 
 namespace StandIn
 {
@@ -31,12 +32,28 @@ namespace StandIn
             LastLocation = null;
         }
 
-        internal static void AddLocationListener(string provider, ILocationListener listener)
+        // As on a phone, a new single-update listener gets the device's current fix (while location is on), on its looper.
+        internal static void AddLocationListener(string provider, ILocationListener listener, Looper looper)
         {
             lock (locationListeners)
             {
                 locationListeners.Add((provider, listener));
             }
+
+            new Handler(looper).Post(() =>
+            {
+                var location = LastLocation;
+                bool registered;
+                lock (locationListeners)
+                {
+                    registered = GpsEnabled && location != null && locationListeners.Remove((provider, listener));
+                }
+
+                if (registered)
+                {
+                    listener.OnLocationChanged(location);
+                }
+            });
         }
 
         internal static void RemoveLocationListener(ILocationListener listener)

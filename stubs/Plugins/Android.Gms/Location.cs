@@ -1,7 +1,8 @@
 /*
  * Stand-in for Google Play services' fused location provider (Xamarin.GooglePlayServices.Location): the locations
  * the host delivers to the device (StandIn.Device.DeliverLocation) go to the callbacks that requested updates, on
- * their looper, until the request's number of updates is reached or the callback is removed.
+ * their looper, until the request's number of updates is reached or the callback is removed; a new request first gets
+ * the device's current fix after its interval.
  */
 using System.Collections.Generic;
 using Android.Content;
@@ -33,7 +34,9 @@ namespace Android.Gms.Location
 
         internal int NumUpdates { get; private set; } = int.MaxValue;
 
-        // The device's locations come when the host delivers them: priority and intervals change nothing here.
+        internal long Interval { get; private set; }
+
+        // The device's locations come when the host delivers them (the current fix after the interval): priority and the fastest interval change nothing here.
         public LocationRequest SetPriority(int priority)
         {
             return this;
@@ -41,6 +44,7 @@ namespace Android.Gms.Location
 
         public LocationRequest SetInterval(long millis)
         {
+            Interval = millis;
             return this;
         }
 

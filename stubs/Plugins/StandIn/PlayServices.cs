@@ -1,13 +1,15 @@
 /*
  * Host side of the Google Play services stand-in: the availability the device reports, the fused location requests
- * that the delivered locations (StandIn.Device.DeliverLocation) go to, and the recorded geofences. A delivered location
- * that enters a fence (or is inside it when it is added with an initial enter trigger) sends the fence's pending
- * intent with an enter transition, as Play services does; the host can also fire a transition itself.
+ * that the device's current fix (after the request's interval) and the delivered locations (StandIn.Device.DeliverLocation)
+ * go to, and the recorded geofences. A delivered location that enters a fence (or is inside it when it is added with an
+ * initial enter trigger) sends the fence's pending intent with an enter transition, as Play services does; the host can
+ * also fire a transition itself.
  */
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Gms.Location;
@@ -63,11 +65,19 @@ namespace StandIn
 
         internal static void RequestUpdates(LocationRequest request, LocationCallback callback, Looper looper)
         {
+            var added = new Request { LocationRequest = request, Callback = callback, Looper = looper };
             lock (requests)
             {
                 requests.RemoveAll(r => r.Callback == callback);
-                requests.Add(new Request { LocationRequest = request, Callback = callback, Looper = looper });
+                requests.Add(added);
             }
+
+            // As on a phone, the new request gets the device's current fix (while location is on) once its interval has passed.
+            Task.Delay(TimeSpan.FromMilliseconds(request.Interval)).ContinueWith(_ => new Handler(Looper.MainLooper).Post(() =>
+            {
+                if (Device.GpsEnabled && Device.LastLocation != null)
+                    Deliver(new[] { added }, Device.LastLocation);
+            }));
         }
 
         internal static void RemoveUpdates(LocationCallback callback)
@@ -126,18 +136,24 @@ namespace StandIn
                 return fences.FirstOrDefault(fence => fence.Geofence.RequestId == requestId)?.Geofence ?? new ParcelableGeofence { RequestId = requestId };
         }
 
-        static void OnLocationDelivered(Android.Locations.Location location)
+        // The fix goes to those of the requests that are still registered; a request ends after its number of updates.
+        static void Deliver(IEnumerable<Request> candidates, Android.Locations.Location location)
         {
             List<Request> receivers;
             lock (requests)
             {
-                receivers = requests.ToList();
+                receivers = candidates.Where(requests.Contains).ToList();
                 foreach (var request in receivers.Where(r => ++r.Delivered >= r.LocationRequest.NumUpdates))
                     requests.Remove(request);
             }
 
             foreach (var request in receivers)
                 new Handler(request.Looper).Post(() => request.Callback.OnLocationResult(new LocationResult(new List<Android.Locations.Location> { location })));
+        }
+
+        static void OnLocationDelivered(Android.Locations.Location location)
+        {
+            Deliver(requests, location);
 
             var entered = new List<Fence>();
             lock (fences)
