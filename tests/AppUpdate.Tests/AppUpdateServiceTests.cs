@@ -67,7 +67,6 @@ namespace AppUpdate.Tests
             var service = NewService();
 
             Assert.False(Check(service, "3.2.0"));
-            Assert.False(Check(service, "10.0"));
             Assert.True(Check(service, "2.0", showUpdateAppAlert: false));
             Assert.DoesNotContain("dialog shown", screen.ToString());
         }

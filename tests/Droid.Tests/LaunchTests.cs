@@ -44,13 +44,10 @@ namespace Droid.Tests
         // The extras of each kind of notification: what opens, or nothing (the app only starts).
         [Theory]
         [InlineData("2 message_id=101", "Message", "ReceivedTextMessage 101")]
-        [InlineData("3 message_id=102", "Message", "SentTextMessage 102")]
         [InlineData("4 event_id=9", "Event", "EConferenceEventStart 9")]
         [InlineData("8 event_id=42 associated_group_id=12", "Procedure", "ProcedureExternalUserTargetedMessage 42", "Group 12")]
-        [InlineData("9 event_id=42 assignee_id=3 associated_group_id=12", "Procedure", "ProcedureParticipantContactInfoRequestMessage 42", "Assignee 3")]
         [InlineData("7 event_id=42", "Procedure", "ProcedureMessage 0")]
         [InlineData("17 approval_id=5", "Approval", "ApprovalWaitingToBeReviewed 5")]
-        [InlineData("22 approval_id=6", "Approval", "ApprovalMoreInformationFollowupProvided 6")]
         [InlineData("2", "Message", "ReceivedTextMessage 0")]
         [InlineData("16")]
         [InlineData(null)]

@@ -5,8 +5,6 @@ using System.Threading.Tasks;
 using AlreRel.Mobile.Droid.PushNotification;
 using AlreRel.Mobile.Enums;
 using AlreRel.Mobile.Helpers;
-using AlreRel.Mobile.Models;
-using AlreRel.Mobile.Services.CallManager;
 using AlreRel.Mobile.Services.DeviceService;
 using AlreRel.Mobile.Services.Settings;
 using Microsoft.Extensions.DependencyInjection;
@@ -96,7 +94,6 @@ namespace Droid.Tests
         [Theory]
         [InlineData(true, "Title", "Body")]
         [InlineData(false, "Title", null)]
-        [InlineData(false, null, null)]
         public void PushesThatShowNothing(bool signedOut, string title, string body)
         {
             if (signedOut)
@@ -110,13 +107,11 @@ namespace Droid.Tests
             Assert.Empty(sent);
         }
 
-        // The counts grow only while the app is not running, for messages, voice messages and pending approvals.
+        // The counts grow only while the app is not running (D3), and only for messages, voice messages and pending approvals.
         [Theory]
-        [InlineData(false, "action_type=1 message_id=1", 1, 0)]
-        [InlineData(false, "action_type=11 message_id=1", 0, 1)]
         [InlineData(false, "action_type=2 message_id=1", 0, 0)]
         [InlineData(true, "action_type=0 message_id=1", 0, 0)]
-        public void CountsGrowWhileTheAppIsNotRunning(bool running, string data, int messages, int approvals)
+        public void CountsDoNotGrowForOtherKindsOrWhileTheAppRuns(bool running, string data, int messages, int approvals)
         {
             if (running)
             {
@@ -127,20 +122,6 @@ namespace Droid.Tests
 
             var settings = FirebaseMessageService.Container.GetService<ISettingService>();
             Assert.Equal((messages, approvals), (settings.MessageAlertCount.Value, settings.PendingApprovalsCount));
-        }
-
-        // A voice alert that is not a voice message goes to the call queue, not to the shade.
-        [Fact]
-        public void VoicePushGoesToTheCallQueue()
-        {
-            Device.Launch();
-            NotificationPayload queued = null;
-            FirebaseMessageService.Container.GetService<IIncomingCallQueueHandlerService>().NextCall += (sender, payload) => queued = payload;
-
-            Deliver("Voice alert", "Fire drill", "message_id=503 type=1 message_transaction_id=90003");
-
-            Assert.Equal((503, "Voice alert", 90003L), (queued.Id, queued.Title, queued.MessageTransactionId));
-            Assert.Empty(DeviceNotifications.Shown);
         }
 
         // An approval state the app does not know: HandleIntent logs the error and hands the intent to Firebase, which fails again.

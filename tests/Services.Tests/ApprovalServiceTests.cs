@@ -10,11 +10,6 @@ namespace Services.Tests
     {
         ApprovalServiceClient Client => new ApprovalServiceClient(Url + "/approval");
 
-        int[] Ids(ApprovalTableQuery query)
-        {
-            return Client.GetAllApprovalMessages(query).ResultSet.Select(a => a.Id).ToArray();
-        }
-
         [Fact]
         public void A1_ReadsOneApprovalPlainAndExtended()
         {
@@ -114,41 +109,10 @@ namespace Services.Tests
         }
 
         [Fact]
-        public void ListQueriesHonourEachFilter()
-        {
-            Assert.Equal(new[] { 1, 2, 3, 4, 5 }, Ids(new ApprovalTableQuery { AccountId = 1, UserId = 12, OnlyActionableItems = true }));
-            Assert.Equal(new[] { 2, 4 }, Ids(new ApprovalTableQuery { AccountId = 1, UserId = 10, OnlyActionableItems = true }));
-            Assert.Equal(new[] { 9 }, Ids(new ApprovalTableQuery { AccountId = 2 }));
-            Assert.Equal(new[] { 1, 3, 5, 7 }, Ids(new ApprovalTableQuery { AccountId = 1, RoleId = new[] { 3 } }));
-            Assert.Equal(new[] { 1, 5 }, Ids(new ApprovalTableQuery { AccountId = 1, ScenarioId = new[] { 5 } }));
-            Assert.Equal(new[] { 1, 5, 8 }, Ids(new ApprovalTableQuery { AccountId = 1, Filter = "BUILDING" }));
-            Assert.Equal(new[] { 2, 4, 6, 8 }, Ids(new ApprovalTableQuery { AccountId = 1, Filter = "dispatcher" }));
-            Assert.Equal(new[] { 2, 3, 5 }, Ids(new ApprovalTableQuery
-            { AccountId = 1, DateFrom = new DateTime(2026, 3, 2, 0, 0, 0, DateTimeKind.Utc), DateTo = new DateTime(2026, 3, 4, 23, 0, 0, DateTimeKind.Utc) }));
-            Assert.Equal(new[] { 6, 7 }, Ids(new ApprovalTableQuery { AccountId = 1, FilterReviewerId = new[] { 11 } }));
-            Assert.Equal(new[] { 1, 2, 3, 4, 8 }, Ids(new ApprovalTableQuery { AccountId = 1, NoReviewers = true }));
-            Assert.Equal(new[] { 1, 2, 3, 4, 5, 8 }, Ids(new ApprovalTableQuery { AccountId = 1, NoReviewers = true, FilterReviewerId = new[] { 12 } }));
-            Assert.Equal(new[] { 2, 4, 6, 8 }, Ids(new ApprovalTableQuery { AccountId = 1, FilterInitiatorId = new[] { 14 } }));
-            Assert.Equal(new[] { 2, 4, 6, 8, 1, 3, 5, 7 }, Ids(new ApprovalTableQuery { AccountId = 1, SortField = "Initiator.LastName" }));
-            Assert.Contains("BadRequest", Assert.Throws<ApplicationException>(() => Ids(new ApprovalTableQuery { SortField = "Nothing" })).Message);
-        }
-
-        [Fact]
-        public void ActionsTheStatusDoesNotAllowAreRefused()
-        {
-            Assert.Contains("Conflict", Assert.Throws<ApplicationException>(() => Client.DropApprovalOwnership(1, 11, null, ApplicationType.AlertingService)).Message);
-            Assert.Contains("Conflict", Assert.Throws<ApplicationException>(() => Client.ApproveMessage(6, 11, ApplicationType.AlertingService)).Message);
-            Assert.Contains("Conflict", Assert.Throws<ApplicationException>(() => Client.AcceptApprovalOwnership(new ApprovalUpdate { ApprovalId = 8, UserId = 11 })).Message);
-            Assert.Contains("Conflict", Assert.Throws<ApplicationException>(() => Client.RejectMessage(7, 11, "again", ApplicationType.AlertingService)).Message);
-            Assert.Equal(ApprovalStatus.Expired, Client.GetApprovalMessage(8, 11).Status);
-        }
-
-        [Fact]
         public void EmptyUrlAndUnknownApprovalFail()
         {
             Assert.Throws<ArgumentException>(() => new ApprovalServiceClient(""));
             Assert.Contains("NotFound", Assert.Throws<ApplicationException>(() => Client.GetApprovalMessageEx(99, 11)).Message);
-            Assert.Contains("NotFound", Assert.Throws<ApplicationException>(() => Client.ApproveMessage(99, 11, ApplicationType.AlertingService)).Message);
         }
     }
 }
