@@ -36,7 +36,8 @@ namespace Android.Gms.Location
 
         internal long Interval { get; private set; }
 
-        // The device's locations come when the host delivers them (the current fix after the interval): priority and the fastest interval change nothing here.
+        // The device's locations come when the host delivers them, and the current fix after the interval: priority and
+        // the fastest interval change nothing here.
         public LocationRequest SetPriority(int priority)
         {
             return this;
