@@ -49,13 +49,26 @@ namespace AppUpdatePlugin
                 queryString.Add(AppUpdateConstants.Version, appVersion);
                 uriBuilder.Query = queryString.ToString();
 
-                HttpRequestMessage httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, uriBuilder.ToString());
-                cancellationTokenSource = new CancellationTokenSource();
-                cancellationTokenSource.Token.ThrowIfCancellationRequested();
-                var result = await _client.SendAsync(httpRequestMessage,cancellationTokenSource.Token);
-                cancellationTokenSource.Dispose();
-                cancellationTokenSource = null;
-                return result.StatusCode == HttpStatusCode.OK;
+                using (HttpRequestMessage httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, uriBuilder.ToString()))
+                {
+                    CancellationTokenSource tokenSource = new CancellationTokenSource();
+                    cancellationTokenSource = tokenSource;
+                    try
+                    {
+                        tokenSource.Token.ThrowIfCancellationRequested();
+                        using (var result = await _client.SendAsync(httpRequestMessage, tokenSource.Token))
+                        {
+                            return result.StatusCode == HttpStatusCode.OK;
+                        }
+                    }
+                    finally
+                    {
+                        if (Interlocked.CompareExchange(ref cancellationTokenSource, null, tokenSource) == tokenSource)
+                        {
+                            tokenSource.Dispose();
+                        }
+                    }
+                }
 
             }
             catch (Exception)
@@ -66,13 +79,13 @@ namespace AppUpdatePlugin
 
         void CancelCurrentOperation()
         {
-            if (cancellationTokenSource != null)
+            CancellationTokenSource current = Interlocked.Exchange(ref cancellationTokenSource, null);
+            if (current != null)
             {
-                if (cancellationTokenSource.Token.CanBeCanceled)
+                if (current.Token.CanBeCanceled)
                 {
-                    cancellationTokenSource.Cancel();
-                    cancellationTokenSource.Dispose();
-                    cancellationTokenSource = null;
+                    current.Cancel();
+                    current.Dispose();
                 }
             }
         }
