@@ -171,7 +171,7 @@ namespace Droid.Tests
 
             Device.TapView("vd_btn_pad_5");
             Device.TapView("vd_btn_mute");
-            Assert.Equal(new[] { "5" }, Texts("mv_tv_alert_type"));
+            Assert.Equal(new[] { "" }, Texts("mv_tv_alert_type"));
             Assert.DoesNotContain("dialDtmf", Output);
             Assert.DoesNotContain("Transmit", Output);
 

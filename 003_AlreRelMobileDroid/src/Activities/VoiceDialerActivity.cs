@@ -164,6 +164,7 @@ namespace AlreRel.Mobile.Droid.Activities
 
         void SubscribeSipService()
         {
+            _sipService.CallStateChanged -= OnCallStateChanged;
             _sipService.CallStateChanged += OnCallStateChanged;
         }
 
@@ -289,7 +290,11 @@ namespace AlreRel.Mobile.Droid.Activities
                     OnRegister();
                     OnStartCall();
                 }
-            });
+            }).ContinueWith(t =>
+            {
+                Log.Error(nameof(VoiceDialerActivity), t.Exception?.ToString());
+                EndCall();
+            }, TaskContinuationOptions.OnlyOnFaulted);
         }
 
         void InitTimer()
@@ -452,13 +457,14 @@ namespace AlreRel.Mobile.Droid.Activities
             }
             catch (Exception ex)
             {
+                Log.Error(nameof(VoiceDialerActivity), ex.ToString());
+                EndCall();
             }
         }
 
         void DialerButtonClickHandler(DialerPadType pad)
         {
             TextView tvAlertType = FindViewById<TextView>(Resource.Id.mv_tv_alert_type);
-            tvAlertType.Text += pad.GetDescription();
             if(_callStatus != SipEventType.CallConfirmed)
             {
                 return;
@@ -466,16 +472,17 @@ namespace AlreRel.Mobile.Droid.Activities
             try
             {
                 _sipService?.SendDTMF(pad.GetDescription());
+                tvAlertType.Text += pad.GetDescription();
             }
             catch (Exception ex)
             {
+                Log.Error(nameof(VoiceDialerActivity), ex.ToString());
             }
         }
 
         void BtEndCallClickHandler(object sender, EventArgs e)
         {
             EndCall();
-            _callManager.OnEndCall(true);
         }
 
         void BtMuteClickHandler(object sender, EventArgs e)

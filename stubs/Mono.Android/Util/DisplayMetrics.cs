@@ -92,6 +92,11 @@ namespace Android.Util
             return Println("I", tag, msg);
         }
 
+        public static int Error(string tag, string msg)
+        {
+            return Println("E", tag, msg);
+        }
+
         static int Println(string priority, string tag, string msg)
         {
             var line = priority + "/" + tag + ": " + msg;
