@@ -6,7 +6,11 @@ namespace AlreRel.Mobile.Droid
 {
     public class AppContextWrapper : ContextWrapper
     {
-        public AppContextWrapper(Context context, string language) : base(context)
+        public AppContextWrapper(Context context, string language) : base(Localize(context, language))
+        {
+        }
+
+        private static Context Localize(Context context, string language)
         {
             var locale = new Java.Util.Locale(language);
             Java.Util.Locale.Default = locale;
@@ -29,6 +33,8 @@ namespace AlreRel.Mobile.Droid
             {
                 context.Resources.UpdateConfiguration(configuration, context.Resources.DisplayMetrics);
             }
+
+            return context;
         }
     }
 }
