@@ -95,7 +95,8 @@ namespace AlreRel.Mobile.Droid.Effects
 				if (args.PropertyName == VisualElement.WidthProperty.PropertyName || args.PropertyName == VisualElement.HeightProperty.PropertyName)
 				{
 					var view = CrossCurrentActivity.Current.Activity.FindViewById(Android.Resource.Id.Content);
-					using (var blurredImage = Blur(Control.Context, GetScreenshot(view)))
+					using (var screenshot = GetScreenshot(view))
+					using (var blurredImage = Blur(Control.Context, screenshot))
 					{
 						if (blurredImage != null)
 						{
@@ -137,6 +138,7 @@ namespace AlreRel.Mobile.Droid.Effects
 						}
 
 						tmpOut.CopyTo(outputBmp);
+						tmpOut.Dispose();
 						return outputBmp;
 					}
 				}
