@@ -79,10 +79,13 @@ namespace AlreRel.Mobile.Droid
                 }
             }
 
-            IntPtr ptrClassName = FindClass(typeof(NativeTextView));
-            IntPtr ptrField = GetFieldID(ptrClassName, "mCursorDrawableRes", "I");
+            if ((int)Build.VERSION.SdkInt < 29)
+            {
+                IntPtr ptrClassName = FindClass(typeof(NativeTextView));
+                IntPtr ptrField = GetFieldID(ptrClassName, "mCursorDrawableRes", "I");
 
-            SetField(Control.Handle, ptrField, 0);
+                SetField(Control.Handle, ptrField, 0);
+            }
         }
 
         void SetGravity()
