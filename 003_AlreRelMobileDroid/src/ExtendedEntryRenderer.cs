@@ -25,7 +25,7 @@ namespace AlreRel.Mobile.Droid
         protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
         {
             base.OnElementChanged(e);
-            if (!Element.IsPassword)
+            if (Element != null && Control != null && !Element.IsPassword)
             {
                 Control.SetRawInputType(InputTypes.TextVariationVisiblePassword);
             }
@@ -46,9 +46,12 @@ namespace AlreRel.Mobile.Droid
                             Control.BackgroundTintList = Android.Content.Res.ColorStateList.ValueOf(ColorHelper.GrayUIColor.ToAndroid());
                     }
                 }
-                IntPtr textviewClass = JNIEnv.FindClass(typeof(TextView));
-                IntPtr mCursorDrawableResFieldID = JNIEnv.GetFieldID(textviewClass, "mCursorDrawableRes", "I");
-                JNIEnv.SetField(Control.Handle, mCursorDrawableResFieldID, 0);
+                if (Build.VERSION.SdkInt < BuildVersionCodes.Q)
+                {
+                    IntPtr textviewClass = JNIEnv.FindClass(typeof(TextView));
+                    IntPtr mCursorDrawableResFieldID = JNIEnv.GetFieldID(textviewClass, "mCursorDrawableRes", "I");
+                    JNIEnv.SetField(Control.Handle, mCursorDrawableResFieldID, 0);
+                }
             }
         }
 

@@ -22,6 +22,7 @@ namespace Android.OS
     {
         Kitkat = 19,
         Lollipop = 21,
-        N = 24
+        N = 24,
+        Q = 29
     }
 }
