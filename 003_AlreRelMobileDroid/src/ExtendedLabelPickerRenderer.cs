@@ -81,17 +81,25 @@ namespace AlreRel.Mobile.Droid
             base.OnElementChanged(e);
             SetFont();
 
+            if (e.OldElement != null && tapGestureRecognizer != null)
+            {
+                e.OldElement.GestureRecognizers.Remove(tapGestureRecognizer);
+            }
+
             if (tapGestureRecognizer == null)
             {
                 tapGestureRecognizer = new TapGestureRecognizer
                 {
                     Command = new Command(() =>
                     {
-                        var selectedLabelPicker = e.NewElement as ExtendedLabelPicker;
+                        var selectedLabelPicker = Element as ExtendedLabelPicker;
                         DisplayItemSelectPopUp(selectedLabelPicker);
                     })
                 };
+            }
 
+            if (e.NewElement != null)
+            {
                 e.NewElement.GestureRecognizers.Add(tapGestureRecognizer);
             }
         }
@@ -112,33 +120,38 @@ namespace AlreRel.Mobile.Droid
             {
                 SetFont();
 
-                AlertDialog.Builder dialogBuilder = new AlertDialog.Builder(Context);
-
                 SetDividerColors(labelPicker.DividerColor.ToAndroid());
+            }
 
-                if (labelPicker.SourceList != null)
+            if (labelPicker.SourceList != null)
+            {
+                var items = labelPicker.SourceList.Select(x => x.DisplayValue).ToArray();
+
+                numberPicker.SetDisplayedValues(null);
+
+                if (items.Length > 0)
                 {
-                    var items = labelPicker.SourceList.Select(x => x.DisplayValue).ToArray();
+                    var pkr = Element as ExtendedLabelPicker;
 
-                    if (items != null)
+                    numberPicker.MinValue = 0;
+
+                    numberPicker.MaxValue = items.Length - 1;
+
+                    if (pkr.SelectedIndex >= 0)
                     {
-                        var pkr = Element as ExtendedLabelPicker;
-
-                        numberPicker.MinValue = 0;
-
-                        numberPicker.MaxValue = items.Length - 1;
-
-                        if (pkr.SelectedIndex >= 0)
-                        {
-                            numberPicker.Value = pkr.SelectedIndex;
-                        }
-
-                        numberPicker.SetDisplayedValues(items);
-
-                        SetDividerColor(numberPicker, labelPicker.PickerDividerColor.ToAndroid());
+                        numberPicker.Value = pkr.SelectedIndex;
                     }
 
+                    numberPicker.SetDisplayedValues(items);
+
+                    SetDividerColor(numberPicker, labelPicker.PickerDividerColor.ToAndroid());
                 }
+
+            }
+
+            if (dialog == null)
+            {
+                AlertDialog.Builder dialogBuilder = new AlertDialog.Builder(Context);
 
                 SetButtonTextColor(labelPicker.ButtonTextColor.ToAndroid());
 
