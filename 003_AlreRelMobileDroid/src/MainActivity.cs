@@ -225,6 +225,7 @@ namespace AlreRel.Mobile.Droid
                     else
                     {
                         ActivityCompat.RequestPermissions(this, RequiredPermissions, RequestRequiredPermissionsId);
+                        break;
                     }
                 }
             }
