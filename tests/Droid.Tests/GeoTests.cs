@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -33,14 +34,26 @@ namespace Droid.Tests
             CrossCurrentActivity.Current.Activity = null;
         }
 
-        [Fact]
-        public void D8_GeoPushInsideTheRadiusIsNotifiedAndReportedRead()
+        // The push's coordinates are read the same on a phone whose language writes decimals with a comma.
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("de-DE")]
+        public void D8_GeoPushInsideTheRadiusIsNotifiedAndReportedRead(string language)
         {
             Launch("OnceAppInForeground");
             Locate(Inside);
 
             // The user already inside is checked with the device's current fix.
-            GeoPush(201, "type=0");
+            var culture = CultureInfo.DefaultThreadCurrentCulture;
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo(language);
+            try
+            {
+                GeoPush(201, "type=0");
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = culture;
+            }
 
             WaitFor("[mobileapi] geo message 201: user 7 at (40.713, -74.0062) read=True");
             Assert.Equal(new[] { ("201", 0, "Gas leak nearby", "Leave the marked area.") }, DeviceNotifications.Shown);

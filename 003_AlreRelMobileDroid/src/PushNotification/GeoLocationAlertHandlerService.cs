@@ -20,6 +20,7 @@ namespace AlreRel.Mobile.Droid.PushNotification
     using Plugin.SecureStorage;
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Threading.Tasks;
     using Xamarin.Forms;
     using static AlreRel.Mobile.Enums.ENums;
@@ -260,18 +261,18 @@ namespace AlreRel.Mobile.Droid.PushNotification
 
             if (notification.ContainsKey("radius_in_meter"))
             {
-                geoNotificationPayload.Radius = Convert.ToDouble(notification["radius_in_meter"]);
+                geoNotificationPayload.Radius = Convert.ToDouble(notification["radius_in_meter"], CultureInfo.InvariantCulture);
             }
             loggingService.MessagingLog(messageID, $"Radius of the message is {geoNotificationPayload.Radius}");
 
             if (notification.ContainsKey("latitude"))
             {
-                geoNotificationPayload.GeoCoordinates.Latitude = Convert.ToDouble(notification["latitude"]);
+                geoNotificationPayload.GeoCoordinates.Latitude = Convert.ToDouble(notification["latitude"], CultureInfo.InvariantCulture);
             }
             loggingService.MessagingLog(messageID, $"Latitude of the message is {geoNotificationPayload.GeoCoordinates.Latitude}");
             if (notification.ContainsKey("longitude"))
             {
-                geoNotificationPayload.GeoCoordinates.Longitude = Convert.ToDouble(notification["longitude"]);
+                geoNotificationPayload.GeoCoordinates.Longitude = Convert.ToDouble(notification["longitude"], CultureInfo.InvariantCulture);
             }
             loggingService.MessagingLog(messageID, $"Longitude of the message is {geoNotificationPayload.GeoCoordinates.Longitude}");
             if (notification.ContainsKey("geo_alternative_message"))
