@@ -16,6 +16,9 @@ namespace AlreRel.Mobile.Droid.Renderers
 {
     public class BorderlessEntryRenderer : EntryRenderer
     {
+        private EventHandler<KeyEventArgs> _keyPressHandler;
+        private EventHandler<TextView.EditorActionEventArgs> _editorActionHandler;
+
         public BorderlessEntryRenderer(Context context) : base(context)
         {
         }
@@ -36,7 +39,11 @@ namespace AlreRel.Mobile.Droid.Renderers
                     Control.SetImeActionLabel(borderlessEntry.ReturnKeyType.ToString(), Control.ImeOptions);
 
                     Control?.SetBackgroundColor(Android.Graphics.Color.Transparent);
-                    Control.KeyPress += (object sender, KeyEventArgs keyEventArgs) =>
+                    if (_keyPressHandler is not null)
+                    {
+                        Control.KeyPress -= _keyPressHandler;
+                    }
+                    _keyPressHandler = (object sender, KeyEventArgs keyEventArgs) =>
                     {
                         if (keyEventArgs is not null)
                         {
@@ -51,7 +58,12 @@ namespace AlreRel.Mobile.Droid.Renderers
                             keyEventArgs.Handled = false;
                         }
                     };
-                    Control.EditorAction += (sender, args) =>
+                    Control.KeyPress += _keyPressHandler;
+                    if (_editorActionHandler is not null)
+                    {
+                        Control.EditorAction -= _editorActionHandler;
+                    }
+                    _editorActionHandler = (sender, args) =>
                     {
                         if (args is not null)
                         {
@@ -63,11 +75,15 @@ namespace AlreRel.Mobile.Droid.Renderers
 
                         borderlessEntry.ReturnCommand?.Execute(null);
                     };
+                    Control.EditorAction += _editorActionHandler;
                 }
 
-                var textViewClass = JNIEnv.FindClass(typeof(TextView));
-                var mCursorDrawableResProperty = JNIEnv.GetFieldID(textViewClass, "mCursorDrawableRes", "I");
-                JNIEnv.SetField(Control.Handle, mCursorDrawableResProperty, 0);
+                if (Build.VERSION.SdkInt < BuildVersionCodes.Q)
+                {
+                    var textViewClass = JNIEnv.FindClass(typeof(TextView));
+                    var mCursorDrawableResProperty = JNIEnv.GetFieldID(textViewClass, "mCursorDrawableRes", "I");
+                    JNIEnv.SetField(Control.Handle, mCursorDrawableResProperty, 0);
+                }
             }
         }
 
