@@ -44,6 +44,12 @@ namespace AlreRel.Mobile.Droid.Renderers
                 paint.Flags = PaintFlags.AntiAlias;
             }
 
+            if (paint.StrokeWidth != thickness)
+            {
+                paint.StrokeWidth = thickness;
+                sizeChanged = true;
+            }
+
             if (textPaint == null)
             {
                 textPaint = new ANDPaint
