@@ -247,9 +247,10 @@ namespace AlreRel.Mobile.Droid.Renderers
 
         protected override void Dispose(bool disposing)
         {
-            if (Element.ItemsSource is INotifyCollectionChanged notifiableCollection)
+            if (currentNotifiableCollection != null)
             {
-                notifiableCollection.CollectionChanged -= Items_CollectionChanged;
+                currentNotifiableCollection.CollectionChanged -= Items_CollectionChanged;
+                currentNotifiableCollection = null;
             }
 
             base.Dispose(disposing);
