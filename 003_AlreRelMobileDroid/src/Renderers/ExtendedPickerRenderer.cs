@@ -47,19 +47,28 @@ namespace AlreRel.Mobile.Droid.Renderers
                 SetNativeControl(picker);
             }
 
-            picker.ValueChanged += Picker_ValueChanged;
+            picker.ValueChanged -= Picker_ValueChanged;
+            if (formsPicker != null)
+            {
+                picker.ValueChanged += Picker_ValueChanged;
+                OnElementPropertyChanged(formsPicker, new PropertyChangedEventArgs("SourceList"));
+                OnElementPropertyChanged(formsPicker, new PropertyChangedEventArgs(ExtendedPicker.SelectedIndexProperty.PropertyName));
+            }
         }
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            base.OnElementPropertyChanged(sender, e);
             if (e.PropertyName == "SourceList" && formsPicker != null && formsPicker.SourceList != null)
             {
 
+                picker.SetDisplayedValues(null);
                 picker.MinValue = 0;
                 // The range must match the number of labels, so for three items it runs 0 to 2,
                 // and index 2 shows the third item's ToString text.
-                picker.MaxValue = formsPicker.SourceList.Count - 1;
-                picker.SetDisplayedValues(formsPicker.SourceList.OfType<object>().Select(x => x.ToString()).ToArray());
+                picker.MaxValue = System.Math.Max(0, formsPicker.SourceList.Count - 1);
+                if (formsPicker.SourceList.Count > 0)
+                    picker.SetDisplayedValues(formsPicker.SourceList.OfType<object>().Select(x => x.ToString()).ToArray());
 
                 picker.SetBackgroundColor(formsPicker.BackgroundColor.ToAndroid());
                 SetDividerColor(picker, formsPicker.PickerDividerColor.ToAndroid());
