@@ -61,11 +61,11 @@ namespace AlreRel.Mobile.Droid.Renderers
                     isProgressBackgroundColorChanged = slider.ProgressBackgroundColor != null && slider.ProgressBackgroundColor != Color.Default;
 
 
-                    if (isThumbSizeChanged == true)
+                    if (isThumbSizeChanged == true && Control.Thumb is BitmapDrawable)
                     {
                         var thumb = Control.Thumb;
-                        // The cast needs the current thumb to be a BitmapDrawable; for any other
-                        // drawable type, Bitmap is read from null.
+                        // The cast needs the current thumb to be a BitmapDrawable, which the
+                        // condition above ensures.
                         var bitmap = (thumb as BitmapDrawable).Bitmap;
                         // The new size is a fixed 10 dp converted to pixels for this screen, so on
                         // a density of 3 the bitmap becomes 30 by 30 pixels.
