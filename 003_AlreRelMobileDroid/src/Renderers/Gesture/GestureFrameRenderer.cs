@@ -34,6 +34,7 @@ namespace AlreRel.Mobile.Droid.Renderers.Gesture
         private float mDisplacementY;
         private float mInitialTx;
         private bool mTracking;
+        private bool mSwipeReported;
         
         public override bool DispatchTouchEvent(MotionEvent e)
         {
@@ -76,12 +77,14 @@ namespace AlreRel.Mobile.Droid.Renderers.Gesture
 
         void HandleOnSwipeLeft(object sender, System.EventArgs e)
         {
+            mSwipeReported = true;
             var view = (GestureFrame)Element;
             view.OnSwipeLeft();
         }
 
         void HandleOnSwipeRight(object sender, System.EventArgs e)
         {
+            mSwipeReported = true;
             var view = (GestureFrame)Element;
             view.OnSwipeRight();
         }
@@ -106,6 +109,7 @@ namespace AlreRel.Mobile.Droid.Renderers.Gesture
                     mDisplacementX = e.RawX;
                     mDisplacementY = e.RawY;
                     mInitialTx = v.TranslationX;
+                    mSwipeReported = false;
                     return true;
                 case MotionEventActions.Move:
                     var deltaX = e.RawX - mDisplacementX;
@@ -123,11 +127,11 @@ namespace AlreRel.Mobile.Droid.Renderers.Gesture
                         mTracking = false;
                         var element = (GestureFrame)Element;
                         
-                        if (mLastMoveX > SWIPE_THRESHOLD)
+                        if (!mSwipeReported && mLastMoveX > SWIPE_THRESHOLD)
                         {
                             element.OnSwipeRight();
                         }
-                        else if (mLastMoveX < -SWIPE_THRESHOLD)
+                        else if (!mSwipeReported && mLastMoveX < -SWIPE_THRESHOLD)
                         {
                             element.OnSwipeLeft();
                         }
