@@ -81,7 +81,12 @@ namespace AlreRel.Mobile.Droid.Renderers
                 set.Start();
             }
 
-            if (e.Action == MotionEventActions.Up)
+            if (e.Action == MotionEventActions.Cancel)
+            {
+                this.isLongPress = false;
+            }
+
+            if (e.Action == MotionEventActions.Up || e.Action == MotionEventActions.Cancel)
             {
                 if (isLongPress)
                 {
