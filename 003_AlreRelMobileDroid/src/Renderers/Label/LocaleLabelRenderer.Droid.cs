@@ -27,7 +27,7 @@ namespace AlreRel.Mobile.Droid.Renderers.Label
                         Control.Gravity = GravityFlags.Right | GravityFlags.CenterVertical;
                     else
                     {
-                        Control.Gravity = GravityFlags.Left | GravityFlags.CenterVertical;
+                        Control.Gravity = (Element.HorizontalTextAlignment == TextAlignment.End ? GravityFlags.Right : GravityFlags.Left) | GravityFlags.CenterVertical;
                     }
                 }
             }
