@@ -18,6 +18,7 @@ namespace AlreRel.Mobile.Droid.Renderers.ReorderableTableViewCell
         readonly ListView listView;
         readonly Xamarin.Forms.ListView element;
         DataSetObserver observer;
+        bool _dropHandled;
 
 
         public DragListAdapter(ListView listView, Xamarin.Forms.ListView element)
@@ -86,7 +87,10 @@ namespace AlreRel.Mobile.Droid.Renderers.ReorderableTableViewCell
             case DragAction.Drop:
                 {
                     if (Build.VERSION.SdkInt < BuildVersionCodes.N)
+                    {
                         AdjustItemsToFinalPlace(e);
+                        _dropHandled = true;
+                    }
                 }
                     break;
 
@@ -95,7 +99,9 @@ namespace AlreRel.Mobile.Droid.Renderers.ReorderableTableViewCell
                     if (!(v is ListView))
                         return false;
 
-                    AdjustItemsToFinalPlace(e);
+                    if (!_dropHandled)
+                        AdjustItemsToFinalPlace(e);
+                    _dropHandled = false;
                 }
                     break;
 
