@@ -24,8 +24,13 @@ namespace AlreRel.Mobile.Droid.Renderers
         {
             base.OnElementChanged(e);
 
-            // Only a first attach subscribes; element swaps and detaches return early.
-            if (e.OldElement != null || Element == null)
+            // The old element is unsubscribed; a detach returns early, otherwise the new element subscribes.
+            if (e.OldElement != null)
+            {
+                e.OldElement.PropertyChanged -= this.OnElementPropertyChanged;
+            }
+
+            if (e.NewElement == null)
             {
                 return;
             }
