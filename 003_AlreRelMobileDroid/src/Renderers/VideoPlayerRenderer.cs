@@ -78,8 +78,8 @@ namespace AlreRel.Mobile.Droid.Renderers
 
         protected override void Dispose(bool disposing)
         {
-            // Disposal detaches the Prepared handler and UpdateStatus, disposes the native views
-            // and clears the fields.
+            // Disposal detaches the Prepared handler and the element's events, disposes the native
+            // views and clears the fields.
             if (Control != null && videoView != null)
             {
                 videoView.Prepared -= OnVideoViewPrepared;
@@ -87,6 +87,9 @@ namespace AlreRel.Mobile.Droid.Renderers
             if (Element != null)
             {
                 Element.UpdateStatus -= OnUpdateStatus;
+                Element.PlayRequested -= OnPlayRequested;
+                Element.PauseRequested -= OnPauseRequested;
+                Element.StopRequested -= OnStopRequested;
             }
             videoView?.Dispose();
             mediaController?.Dispose();
