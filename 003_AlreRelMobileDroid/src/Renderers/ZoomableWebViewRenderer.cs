@@ -68,7 +68,7 @@ namespace AlreRel.Mobile.Droid.Renderers
                 string fileExt = Path.GetExtension(item.Uri).ToLower();
                 string[] docArray = { ".html", ".txt", ".csv", ".xml" };
                 Uri uri = new Uri(item.Uri);
-                if (docArray.Contains(fileExt))
+                if (docArray.Contains(fileExt) && uri.IsFile)
                 {
                     // Local text files are read whole into memory and passed as data. ".xml" is
                     // given the XML MIME type, and ".html", ".txt" and ".csv" are given the HTML
@@ -79,7 +79,7 @@ namespace AlreRel.Mobile.Droid.Renderers
                 }
                 else if (fileExt.Equals(".pdf"))
                 {
-                    string pdfJSViewer = LibPathPDFJS.FormatWith(uri.ToString());
+                    string pdfJSViewer = LibPathPDFJS.FormatWith(Uri.EscapeDataString(uri.AbsoluteUri));
                     Control.LoadUrl(pdfJSViewer);
                 }
                 else
