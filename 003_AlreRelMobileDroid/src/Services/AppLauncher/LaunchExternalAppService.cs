@@ -52,6 +52,7 @@ namespace AlreRel.Mobile.Droid.Services.AppLauncher
             try
             {
                 var dialIntent = new Intent(Android.Provider.Settings.ActionLocationSourceSettings);
+                dialIntent.AddFlags(ActivityFlags.NewTask);
                 Android.App.Application.Context.StartActivity(dialIntent);
                 return true;
             }
