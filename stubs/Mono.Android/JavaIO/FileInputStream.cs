@@ -20,6 +20,11 @@ namespace Java.IO
         }
 
         public FileDescriptor FD { get; }
+
+        // The descriptor is only a path here, so there is no handle to close.
+        public virtual void Close()
+        {
+        }
     }
 
     public sealed class FileDescriptor : Java.Lang.Object

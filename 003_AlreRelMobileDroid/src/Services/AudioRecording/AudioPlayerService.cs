@@ -11,6 +11,7 @@ namespace AlreRel.Mobile.Droid.Services.AudioRecording
     {
         private MediaPlayer mediaPlayer;
         private int pauseLength;
+        private bool isLooping;
         ILoggingService logger;
 
         public string AudioFilePath { get; set; }
@@ -29,7 +30,7 @@ namespace AlreRel.Mobile.Droid.Services.AudioRecording
 
         void _player_Prepared(object sender, System.EventArgs e)
         {
-            mediaPlayer.Looping = false;
+            mediaPlayer.Looping = isLooping;
             mediaPlayer.Start();
         }
 
@@ -63,12 +64,15 @@ namespace AlreRel.Mobile.Droid.Services.AudioRecording
         {
             try
             {
+                isLooping = loop;
+                Dispose();
                 mediaPlayer = new MediaPlayer();
                 mediaPlayer.Completion += (MediaPlayer_Completion);
                 if (IsLocalResourceFile)
                 {
                     int resourceId = AudioFilePath.GetResourceIdFromFilePath();
 
+                    Dispose();
                     mediaPlayer = MediaPlayer.Create(Android.App.Application.Context, resourceId);
                     mediaPlayer.Completion += (MediaPlayer_Completion);
                     mediaPlayer.Looping = loop;
@@ -78,7 +82,14 @@ namespace AlreRel.Mobile.Droid.Services.AudioRecording
                 {
                     mediaPlayer.Prepared += _player_Prepared;
                     var fileStream = new Java.IO.FileInputStream(AudioFilePath);
-                    mediaPlayer.SetDataSource(fileStream.FD);
+                    try
+                    {
+                        mediaPlayer.SetDataSource(fileStream.FD);
+                    }
+                    finally
+                    {
+                        fileStream.Close();
+                    }
                     mediaPlayer.Prepare();
                 }
             }
