@@ -44,6 +44,9 @@ namespace AlreRel.Mobile.Droid.Services.AudioRecording
             catch (System.Exception ex)
             {
                 logger.Exception(ex, nameof(StartRecording));
+                AudioFilePath = null;
+                mediaRecorder?.Release();
+                mediaRecorder = null;
             }
         }
 
