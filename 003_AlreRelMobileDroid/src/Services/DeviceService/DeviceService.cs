@@ -15,6 +15,7 @@ namespace AlreRel.Mobile.Droid.Services.DeviceService
     {
         LocationManager locationManager;
         WindowManagerFlags originalFlags;
+        bool statusBarHidden;
 
         public DeviceService()
         {
@@ -70,11 +71,19 @@ namespace AlreRel.Mobile.Droid.Services.DeviceService
 
             if (show)
             {
-                attrs.Flags = originalFlags;
+                if (statusBarHidden)
+                {
+                    attrs.Flags = (attrs.Flags & ~WindowManagerFlags.Fullscreen) | (originalFlags & WindowManagerFlags.Fullscreen);
+                    statusBarHidden = false;
+                }
             }
             else
             {
-                originalFlags = attrs.Flags;
+                if (!statusBarHidden)
+                {
+                    originalFlags = attrs.Flags;
+                    statusBarHidden = true;
+                }
                 attrs.Flags |= WindowManagerFlags.Fullscreen;
             }
 
