@@ -125,7 +125,7 @@ namespace AlreRel.Mobile.Droid.Services.GeoAlerts
             {
                 // Only fences whose ExpiresOn is already past are unregistered and deleted; the
                 // others are left as they are.
-                if (geoFence.ExpiresOn < DateTime.Now)
+                if (geoFence.ExpiresOn < DateTime.UtcNow)
                 {
                     await StopMonitoring(geoFence);
                 }
@@ -138,7 +138,7 @@ namespace AlreRel.Mobile.Droid.Services.GeoAlerts
             var allFences = await databaseService.GetAllItems<GeoFenceData>();
             foreach (var geoFence in allFences)
             {
-                if (geoFence.ExpiresOn < DateTime.Now)
+                if (geoFence.ExpiresOn < DateTime.UtcNow)
                 {
                     await StopMonitoring(geoFence);
                 }
