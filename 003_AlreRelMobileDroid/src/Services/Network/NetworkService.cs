@@ -280,6 +280,7 @@ namespace AlreRel.Mobile.Droid.Services.Network
 					global::Android.App.Application.Context.UnregisterReceiver(receiver);
 
 				NetworkChangeBroadcastReceiver.ConnectivityChanged = null;
+				NetworkChangeBroadcastReceiver.ConnectivityTypeChanged = null;
 
 				if (wifiManager != null)
 				{
