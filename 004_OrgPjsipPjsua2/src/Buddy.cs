@@ -87,6 +87,29 @@ namespace Org.Pjsip.Pjsua2
 			}
 		}
 
+		static Delegate cb_delete;
+#pragma warning disable 0169
+		static Delegate GetDeleteHandler ()
+		{
+			if (cb_delete == null)
+				cb_delete = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Delete);
+			return cb_delete;
+		}
+
+		static void n_Delete (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Org.Pjsip.Pjsua2.Buddy __this = global::Java.Lang.Object.GetObject<global::Org.Pjsip.Pjsua2.Buddy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Delete ();
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.pjsip.pjsua2']/class[@name='Buddy']/method[@name='delete' and count(parameter)=0]"
+		[Register ("delete", "()V", "GetDeleteHandler")]
+		public virtual unsafe void Delete ()
+		{
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("delete.()V", this, null);
+		}
+
 		static Delegate cb_subscribePresence_Z;
 #pragma warning disable 0169
 		static Delegate GetSubscribePresence_ZHandler ()

@@ -173,11 +173,11 @@ namespace AlreRel.Mobile.Droid.Services.Sip
 
         public void StartCall(SipCallInfo callModel)
         {
-            IsOnCall = true;
             if (userAccount == null)
             {
                 return;
             }
+            IsOnCall = true;
 
             call = new SipCall(userAccount, sipEndPoint, (sender, e) => CallStateChanged?.Invoke(sender, e));
             var callOnParam = new CallOpParam(true);
@@ -298,6 +298,11 @@ namespace AlreRel.Mobile.Droid.Services.Sip
             {
                 Uri = messageModel.RecipientUri
             };
+            if (buddy != null)
+            {
+                buddy.Delete();
+                buddy.Dispose();
+            }
             buddy = new Buddy();
 
             try
