@@ -115,15 +115,16 @@ namespace Droid.Tests
             sipService.SendMessage(new SipMessage { RecipientUri = "sip:2002@127.0.0.1", TextMessage = "On my way", JwtToken = "jwt-7", MessageId = "5001" });
             Fire(account, "onInstantMessageStatus", "code", "PJSIP_SC_OK");
             Fire(account, "onInstantMessageStatus", "code", "PJSIP_SC_REQUEST_TIMEOUT");
+            Fire(account, "onInstantMessageStatus", "code", "PJSIP_SC_ACCEPTED");
 
-            Assert.Equal(new[] { SipEventType.Connected, SipEventType.OnIncomingCall, SipEventType.OnMessageReceived, SipEventType.OnMessageStatus, SipEventType.OnMessageStatus }, events.Select(e => e.SipEvent));
+            Assert.Equal(new[] { SipEventType.Connected, SipEventType.OnIncomingCall, SipEventType.OnMessageReceived, SipEventType.OnMessageStatus, SipEventType.OnMessageStatus, SipEventType.OnMessageStatus }, events.Select(e => e.SipEvent));
             Assert.Equal("OK", events[0].SipEventParam);
             Assert.Equal(("sip:2002@127.0.0.1", 4), (((SipCallInfo)events[1].SipEventParam).SenderUri, ((SipCallInfo)events[1].SipEventParam).InComingCallId));
             Assert.Contains("[pjsua2] Call.<init>(Account{}, 4)", Output);
             Assert.Equal(101, (int)((JObject)events[2].SipEventParam)["alert"]);
             Assert.Contains("[pjsua2] Buddy.create(Account{}, BuddyConfig{uri=\"sip:2002@127.0.0.1\"})", Output);
             Assert.Contains("[pjsua2] Buddy.sendInstantMessage(SendInstantMessageParam{content=\"On my way\", txOption=SipTxOption{headers=[SipHeader{hName=\"X-JWT\", hValue=\"jwt-7\"}, SipHeader{hName=\"X-MSGID\", hValue=\"5001\"}]}})", Output);
-            Assert.Equal(new object[] { SipMessageStatusType.Sent, SipMessageStatusType.NotSent }, events.Skip(3).Select(e => e.SipEventParam));
+            Assert.Equal(new object[] { SipMessageStatusType.Sent, SipMessageStatusType.NotSent, SipMessageStatusType.Sent }, events.Skip(3).Select(e => e.SipEventParam));
 
             sipService.UnRegister();
             Assert.DoesNotContain(account, Jvm.Peers<Account>());

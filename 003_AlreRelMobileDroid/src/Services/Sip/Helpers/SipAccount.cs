@@ -81,6 +81,7 @@ namespace AlreRel.Mobile.Droid.Services.Sip.Helpers
             {
                 SipEvent = SipEventType.OnMessageStatus,
                 SipEventParam = sentMessageStatus.Code.Equals(Pjsip_status_code.PjsipScOk)
+                       || sentMessageStatus.Code.Equals(Pjsip_status_code.PjsipScAccepted)
                        ? SipMessageStatusType.Sent
                        : SipMessageStatusType.NotSent
             });
