@@ -45,9 +45,10 @@ namespace AlreRel.Mobile.Droid.Services.Sip.Helpers
             for (int i = 0; i < callInfo.Media.Size(); i++)
             {
                 CallMediaInfo mediaInfo = callInfo.Media.Get(i);
-                if (mediaInfo.Type == Pjmedia_type.PjmediaTypeAudio)
+                Media media = GetMedia(i);
+                if (mediaInfo.Type == Pjmedia_type.PjmediaTypeAudio && media != null && mediaInfo.Status == Pjsua_call_media_status.PjsuaCallMediaActive)
                 {
-                    AudioMedia mediaResource = AudioMedia.TypecastFromMedia(GetMedia(i));
+                    AudioMedia mediaResource = AudioMedia.TypecastFromMedia(media);
                     AudDevManager audioMangaer = sipEndPoint.AudDevManager();
                     mediaResource.StartTransmit(audioMangaer.PlaybackDevMedia);
                     audioMangaer.CaptureDevMedia.StartTransmit(mediaResource);
