@@ -51,9 +51,9 @@ namespace AlreRel.Mobile.Droid.Services.AppLauncher
         {
             try
             {
-                var dialIntent = new Intent(Android.Provider.Settings.ActionLocationSourceSettings);
-                dialIntent.AddFlags(ActivityFlags.NewTask);
-                Android.App.Application.Context.StartActivity(dialIntent);
+                var settingsIntent = new Intent(Android.Provider.Settings.ActionLocationSourceSettings);
+                settingsIntent.AddFlags(ActivityFlags.NewTask);
+                Android.App.Application.Context.StartActivity(settingsIntent);
                 return true;
             }
             catch (System.Exception ex)
