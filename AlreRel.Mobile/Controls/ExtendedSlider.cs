@@ -3,7 +3,7 @@ using Xamarin.Forms;
 namespace AlreRel.Mobile.Controls
 {
     /// <summary>
-    /// A slider with a thumb icon (a drawable name) of the given diameter and the colours of the track.
+    /// A slider with a thumb icon (a drawable name) of the given diameter (10 dp unless set) and the colours of the track.
     /// </summary>
     public class ExtendedSlider : Slider
     {
@@ -11,7 +11,7 @@ namespace AlreRel.Mobile.Controls
             BindableProperty.Create(nameof(ThumbIconSource), typeof(string), typeof(ExtendedSlider), null);
 
         public static readonly BindableProperty ThumbDiameterProperty =
-            BindableProperty.Create(nameof(ThumbDiameter), typeof(int), typeof(ExtendedSlider), 0);
+            BindableProperty.Create(nameof(ThumbDiameter), typeof(int), typeof(ExtendedSlider), 10);
 
         public static readonly BindableProperty ProgressColorProperty =
             BindableProperty.Create(nameof(ProgressColor), typeof(Color), typeof(ExtendedSlider), Color.Default);

@@ -67,9 +67,9 @@ namespace AlreRel.Mobile.Droid.Renderers
                         // The cast needs the current thumb to be a BitmapDrawable, which the
                         // condition above ensures.
                         var bitmap = (thumb as BitmapDrawable).Bitmap;
-                        // The new size is a fixed 10 dp converted to pixels for this screen, so on
-                        // a density of 3 the bitmap becomes 30 by 30 pixels.
-                        var sizeDP = DimensionUtils.ConvertDpToPixel(10, Control.Context);
+                        // The new size is ThumbDiameter in dp converted to pixels for this screen, so
+                        // a diameter of 10 on a density of 3 makes the bitmap 30 by 30 pixels.
+                        var sizeDP = DimensionUtils.ConvertDpToPixel(slider.ThumbDiameter, Control.Context);
                         var drawable = new BitmapDrawable(this.Resources, Bitmap.CreateScaledBitmap(bitmap, sizeDP, sizeDP, true));
                         Control.SetThumb(drawable);
                     }
