@@ -99,6 +99,33 @@ namespace Droid.Tests
             Assert.Null(Device.LastCrash);
         }
 
+        // The other side hangs up: the dialer ends and the SIP service releases the account, on the next call too.
+        [Fact]
+        public void RemoteHangUpEndsTheDialerAndReleasesTheAccountEachCall()
+        {
+            AcceptCall(101, 5001);
+            VoicePush(102, 5002);
+            DevicePermissions.Answer(true);
+            WaitFor("Call.makeCall(");
+            var account = Jvm.Peer<Account>();
+            foreach (var state in new[] { "PJSIP_INV_STATE_CONFIRMED", "PJSIP_INV_STATE_DISCONNECTED" })
+            {
+                Jvm.Set(Jvm.Peer<Call>(), "info.state", state);
+                Fire(Jvm.Peer<Call>(), "onCallState");
+            }
+
+            Assert.DoesNotContain(account, Jvm.Peers<Account>());
+            Assert.Null(FirebaseMessageService.Container.GetService<ISipService>().StartTimeInTicks);
+            Device.TapView("ButtonOk");
+            WaitFor("Call.makeCall(", 2);
+            account = Jvm.Peer<Account>();
+            Jvm.Set(Jvm.Peer<Call>(), "info.state", "PJSIP_INV_STATE_DISCONNECTED");
+            Fire(Jvm.Peer<Call>(), "onCallState");
+
+            Assert.Equal(2, Count("activity finished: VoiceDialerActivity"));
+            Assert.DoesNotContain(account, Jvm.Peers<Account>());
+        }
+
         [Fact]
         public async Task D7_SipEventsReachTheServiceAndItSendsMessagesAndUnregisters()
         {

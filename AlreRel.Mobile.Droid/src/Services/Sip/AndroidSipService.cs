@@ -89,6 +89,7 @@ namespace AlreRel.Mobile.Droid.Services.Sip
 
         public void Register(SipDetail sipDetail)
         {
+            IsDestroy = false;
             CallStateChanged += OnCallStateChanged;
 
             sipEndPoint = StartLibWithPort(sipDetail.Port);
@@ -361,7 +362,7 @@ namespace AlreRel.Mobile.Droid.Services.Sip
                 case SipEventType.CallConfirmed:
                     StartTimeInTicks = DateTime.Now.Ticks;
                     break;
-                case SipEventType.Disconnected:
+                case SipEventType.CallDisconnected:
                     UnRegister();
                     break;
                 case SipEventType.OnIncomingCall:
